@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Empty Behaviour subclass.
+/// </summary>
+public class Equipo : Behaviour {
+		
+}

@@ -1,0 +1,101 @@
+using UnityEngine;
+
+/// <summary>
+///  Clase EstilosColores.cs
+///
+///  Script que gestiona los estilos (colores) de las mascotas   
+/// </summary>
+
+public class EstilosColores : MonoBehaviour 
+{
+	
+	/// <summary>
+	/// -1 is the neutral colour; saving it costs nothing.
+	/// </summary>
+	public static int ColorActual = -1;//neutro
+	private GameObject AlertaSG;
+
+	void OnMouseDown()
+	{
+		// Style buttons are named "Estilo" plus an id, so the id starts at index 6, for example
+		// "Estilo5" gives 5 and "Estilo-1" gives -1.
+		if(transform.name.Substring(0,5)=="Estil")
+		{
+			string Palabra = transform.name.Substring(6,transform.name.Length-6);
+			// The colour is applied to the texture already shown, so styles tried one after
+			// another are each applied to that result.
+			transform.parent.transform.Find("PetGrande").renderer.material.mainTexture = pet.CambiarColor((Texture2D)transform.parent.transform.Find("PetGrande").renderer.material.mainTexture, (int.Parse(Palabra.ToString())),false);//cambiarcolor devuelve la textura cambiada y se la ponemos a la textura del pet (sin mochila, no nos interesa)
+			ColorActual = int.Parse(Palabra.ToString());
+		}
+		else
+		if(transform.name == "Aceptar")
+		{
+			// The price is checked against Fichas; paying waits for the confirmation alert.
+			if(UsersManager.Player.Fichas < JuegoManager.PrecioDiamantesCambiarColor )
+			{
+				Alert.showAlertObtenerTeraCoins();
+			}
+			else
+			{
+				AlertaCompraVenta();
+			}
+		}
+		else
+		if(transform.name == "Atras")
+		{
+			BiblioManager.HabilitarBiblioteca();
+			Destroy(GameObject.Find("ColoresPet"));
+			Camera.main.transform.position = JuegoManager.InfoPet_Position;
+		}
+			
+	}
+	
+	void AlertaCompraVenta()
+	{
+		// tipoSG 0 is the type BtnEstasSeguro gets for this purchase.
+		BtnEstasSeguro.tipoSG = 0;
+		this.AlertaSG = (GameObject)Instantiate(Resources.Load("Alertas/AlertasEstasSeguro"), JuegoManager.Color_Position, Quaternion.Euler(0,0,0));
+		
+		this.AlertaSG.transform.Find ("AlertRect/AlertBtnTextCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Aceptar");
+		string mtexto = IdiomaManager.GetText("CompraEstilo");
+		mtexto = mtexto.Replace("#TipoCompra#",IdiomaManager.GetText("CambioPet"));
+		mtexto = mtexto.Replace("#NumeroDiamantes#",JuegoManager.PrecioDiamantesCambiarColor.ToString());
+		// The text is split into lines by IdiomaManager with 19 as its parameter.
+		this.AlertaSG.transform.Find ("AlertRect/AlertTextTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetTextMultiConString(mtexto,19);
+		this.AlertaSG.transform.Find ("AlertRect/CancelTxtTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Cancelar");		
+		
+		this.AlertaSG.transform.Find ("AlertRect").animation.Play("EnterNewAlerts");
+	}
+	
+	/// <summary>
+	/// Saves the chosen colour and charges Fichas only when it is not neutral, then redraws the pet
+	/// info and closes the colour screen.
+	/// </summary>
+	public static void GuardarColor()
+	{
+		EquipManager.misPets[EquipManager.PetEnInfo].ColorCazado = ColorActual;
+		EquipManager.GrabarMisPets();
+		
+		if(ColorActual != -1)
+		{
+			UsersManager.Player.Fichas = UsersManager.Player.Fichas - JuegoManager.PrecioDiamantesCambiarColor;
+		}
+		
+		// Uses the static text objects set when the colour screen opened, so it must be called
+		// while that screen exists.
+		CabiarPetColor.DineroC.transform.GetComponent<TextMesh>().text = "" +UsersManager.Player.dinero;
+		CabiarPetColor.FichasC.transform.GetComponent<TextMesh>().text = "" +UsersManager.Player.Fichas;
+		
+		UsersManager.guardaPlayerGamePref();
+		UsersManager.Player.SaveDataGamePrefs();
+		
+		EquipManager.BorrarEquipo();
+		EquipManager.DrawPetsEquip();
+		EquipManager.infopet(EquipManager.PetEnInfo);
+		BiblioManager.HabilitarBiblioteca();
+		Destroy(GameObject.Find("ColoresPet"));
+		Camera.main.transform.position = JuegoManager.InfoPet_Position;
+		
+		JuegoManager.ActualizarHud();
+	}
+}

@@ -1,0 +1,108 @@
+using UnityEngine;
+
+public partial class PetsManager {
+
+	/// <summary>
+	/// Returns a copy, so callers can change the pet without touching the shared entry in Pets;
+	/// id_mascota must be a valid index into Pets.
+	/// </summary>
+	public static pet DameMascota(int id_mascota){
+		pet devuelve_mascota = new pet();
+		devuelve_mascota=CopiaMascota(Pets[id_mascota]);
+		return devuelve_mascota;
+	}
+
+	/**Copia la mascota **/
+	public static pet CopiaMascota(pet mascota){
+		// Fields of value type are copied; arrays and scene objects (mascotas, petobject, plano,
+		// Colores and the like) are assigned, so the copy shares them with the source.
+		pet Micopia= new pet();
+		//CopiaMascota
+	     Micopia.nuevoatake= mascota.nuevoatake;
+		 // Only slots holding an attack with a nonzero id are copied; the rest keep whatever the
+		 // new pet starts with.
+		 for (int j=0;j<mascota.attacks.Length;j++){
+			if(mascota.attacks[j]!=null && mascota.attacks[j].id!=0){
+				Micopia.attacks[j] = AttacksManager.CopiaAtaque(mascota.attacks[j]);
+			}
+		 }
+		// Unlike the loop above there is no null check here, so every slot of attackstotales must
+		// hold an object.
+		for (int k=0;k<mascota.attackstotales.Length;k++){
+			if(mascota.attackstotales[k].id!=0){
+				Micopia.attackstotales[k] = AttacksManager.CopiaAtaque(mascota.attackstotales[k]);
+			}
+		}
+		Micopia.Key= mascota.Key;
+		Micopia.id_pet= mascota.id_pet;
+		Micopia.Name= mascota.Name;
+		Micopia.type1= mascota.type1;
+		Micopia.type2=mascota.type2;
+		Micopia.level= mascota.level;
+		Micopia.PS= mascota.PS;
+		Micopia.TOTAL_PS= mascota.TOTAL_PS;
+		Micopia.AT= mascota.AT;
+		Micopia.DF= mascota.DF;
+		Micopia.VE= mascota.VE;
+		Micopia.AT_EXP= mascota.AT_EXP;
+		Micopia.DF_EXP= mascota.DF_EXP;
+		Micopia.Afinidad= mascota.Afinidad;
+		Micopia.Altura=mascota.Altura;
+		Micopia.TOTAL_AT= mascota.TOTAL_AT;
+		Micopia.TOTAL_DF= mascota.TOTAL_DF;
+		Micopia.TOTAL_VE= mascota.TOTAL_VE;
+		Micopia.TOTAL_AT_EXP= mascota.TOTAL_AT_EXP;
+		Micopia.TOTAL_DF_EXP= mascota.TOTAL_DF_EXP;
+		Micopia.PS_def=mascota.PS_def;
+		Micopia.AT_def=mascota.AT_def;
+		Micopia.DF_def=mascota.DF_def;
+		Micopia.VE_def=mascota.VE_def;
+		Micopia.AT_EXP_def=mascota.AT_EXP_def;
+		Micopia.DF_EXP_def=mascota.DF_EXP_def;
+		Micopia.exp_base=mascota.exp_base;
+		Micopia.exp=mascota.exp;
+		Micopia.evo_vel = mascota.evo_vel;
+		Micopia.evolution_to=mascota.evolution_to;
+		Micopia.evolution_level=mascota.evolution_level;
+		Micopia.genPS=mascota.genPS;
+		Micopia.genAT= mascota.genAT;
+		Micopia.genDF= mascota.genDF;
+		Micopia.genVE= mascota.genVE;
+		Micopia.genAT_EXP= mascota.genAT_EXP;
+		Micopia.genDF_EXP= mascota.genDF_EXP;
+		Micopia.esfPS= mascota.esfPS;
+		Micopia.esfAT= mascota.esfAT;
+		Micopia.esfDF= mascota.esfDF;
+		Micopia.esfVE= mascota.esfVE;
+		Micopia.esfAT_EXP= mascota.esfAT_EXP;
+		Micopia.esfDF_EXP= mascota.esfDF_EXP;
+		Micopia.combates= mascota.combates;
+		Micopia.victorias=mascota.victorias;
+		Micopia.preyOptions= mascota.preyOptions;
+		Micopia.mascotas = mascota.mascotas;
+		Micopia.petobject = mascota.petobject;
+		Micopia.plano= mascota.plano;
+		Micopia.planot= mascota.planot;
+		Micopia.equipplanepet = mascota.equipplanepet;
+		Micopia.equipplanetype1=mascota.equipplanetype1;		
+		Micopia.equipplanetype2 = mascota.equipplanetype2;
+		Micopia.texto_nivel= mascota.texto_nivel;
+		Micopia.texto_nivelmasc= mascota.texto_nivelmasc;
+		Micopia.texto_Fondo = mascota.texto_Fondo;
+		Micopia.position_in_stage = mascota.position_in_stage;
+		Micopia.circle = mascota.circle;
+		Micopia.stat = mascota.stat;
+		Micopia.stat_name = mascota.stat_name;
+		Micopia.stat_damage= mascota.stat_damage;	
+		Micopia.stat_pos_damage = mascota.stat_pos_damage;
+		Micopia.stat_pos_cure = mascota.stat_pos_cure ;
+		Micopia.stat_pos_attack = mascota.stat_pos_attack;	
+		Micopia.Sexo = mascota.Sexo;
+		Micopia.ObjetoPet = mascota.ObjetoPet;
+		Micopia.evolution_object = mascota.evolution_object;
+		Micopia.Version = mascota.Version;
+		Micopia.ColorCazado = mascota.ColorCazado;
+		Micopia.Colores=mascota.Colores;
+		return Micopia;
+	}
+}
