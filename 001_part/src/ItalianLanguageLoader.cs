@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class ItalianLanguageLoader : MonoBehaviour {
+	public static System.Collections.Hashtable ArrayManagerIt = new System.Collections.Hashtable();
 
 	/// <summary>
 	/// Fills the Italian table in one pass, one assignment per key. Statements run top to bottom.

@@ -16,7 +16,7 @@ public class Enemigo : MonoBehaviour
 	/// Copies every field as given; Tipo is the enemy kind and Pet is used only when it is a
 	/// player.
 	/// </summary>
-	public Enemigo(int Id, string Tipo, int IdTipo, GameObject Objeto, float x, float z, bool Activo, pet Pet, int Ataca)
+	public Enemigo(int Id, string Tipo, int IdTipo, GameObject Objeto, float x, float z, bool estaActivo, pet Pet, int Ataca)
 	{
 		this.Id = Id;
 		this.Tipo = Tipo;
@@ -24,7 +24,7 @@ public class Enemigo : MonoBehaviour
 		this.Objeto = Objeto;
 		this.x = x;
 		this.z = z;
-		this.Activo = Activo;
+		this.Activo = estaActivo;
 		this.Pet = Pet;
 		this.Ataca = Ataca;
 	}

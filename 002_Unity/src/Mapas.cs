@@ -1,7 +1,6 @@
 using UnityEngine;
 using System.Xml.Serialization;
 using Prime31;
-using oem;
 
 public class Mapas : MonoBehaviour
 {

@@ -1,3 +1,4 @@
+global using pet = Pet;
 using UnityEngine;
 using System.Collections;
 using System;

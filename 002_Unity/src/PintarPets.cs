@@ -1,7 +1,5 @@
 using UnityEngine;
 
-using com.P31.TerapetBuild.Data.Entities;
-using com.P31.TerapetBuild.Data.EntityCollection;
 
 //
 // Script que pinta los pets de scroll

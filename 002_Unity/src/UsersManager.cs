@@ -118,7 +118,7 @@ public class UsersManager : MonoBehaviour
     /// Overwrites any earlier string in that slot; an id outside 0..35 throws
     /// IndexOutOfRangeException.
     /// </summary>
-    private static void CargarMalo(int IdArrayEnemigos, string StringMalos)
+    public static void CargarMalo(int IdArrayEnemigos, string StringMalos)
     {
         EnemigosFinales[IdArrayEnemigos] = StringMalos;
     }

@@ -1,14 +1,10 @@
 using UnityEngine;
 
-public class Zona2 : MonoBehaviour
+public partial class Zona2 : MonoBehaviour
 {
-    public static int ZonaId;
 
-    public static int NumeroTiles;
 
-    public static int DesfaseMapa;
 
-    public static Texture2D[,] Textures;
 
     public static Mapa[] Maps;
 

@@ -2,10 +2,6 @@ using UnityEngine;
 
 public partial class Zona28 : MonoBehaviour
 	{		//zona base
-		public static int ZonaId;
-		public static int NumeroTiles;
-		public static int DesfaseMapa;
-		public static Texture2D[,] Textures;//mapas/ cambian
 		public static Mapa[] Maps;
 		private static string HiperCadena ;
 		

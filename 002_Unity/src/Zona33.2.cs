@@ -2,17 +2,9 @@ using UnityEngine;
 using System.Xml.Serialization;
 using System;
 
-public class Zona33 : MonoBehaviour
+public partial class Zona33 : MonoBehaviour
 {
-    static public int ZonaId;
-    static public int NumeroTiles;
-    static public int DesfaseMapa;
 
-    /// <summary>
-    /// The static initializer runs while NumeroTiles is still 0, so this is only a [2,2]
-    /// placeholder until CargarMapas reallocates it.
-    /// </summary>
-    static public Texture2D[, ] Textures = new Texture2D[2, NumeroTiles + 2];
     static public Mapa[] Maps = new Mapa[15];
     static private string HiperCadena = "";
 

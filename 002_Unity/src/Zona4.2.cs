@@ -2,10 +2,6 @@ using System;
 using UnityEngine;
 public partial class Zona4 : MonoBehaviour
 {
-    public static int ZonaId;
-    public static int NumeroTiles;
-    public static int DesfaseMapa;
-    public static Texture2D[,] Textures;
     /// <summary>
     /// Expects HiperCadena as "tileCount@zoneId@mapOffset@maps". Maps are split by '#', each map's
     /// fields by '|', tiles and decorations by '=', and values by ','. Any missing field or

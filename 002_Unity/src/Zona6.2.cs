@@ -1,12 +1,8 @@
 using System;
 using UnityEngine;
 using System.Xml.Serialization;
-public class Zona6 : MonoBehaviour
+public partial class Zona6 : MonoBehaviour
 {
-	public static int ZonaId;
-	public static int NumeroTiles;
-	public static int DesfaseMapa;
-	public static Texture2D[,] Textures;
 	public static Mapa[] Maps;
 	private static string HiperCadena;
 	

@@ -3,11 +3,7 @@ using UnityEngine;
 public partial class Zona7 : MonoBehaviour
 {
 
-	public static int ZonaId;
-	public static int NumeroTiles;
-	public static int DesfaseMapa;
 
-	public static Texture2D[,] Textures;
 
 
 

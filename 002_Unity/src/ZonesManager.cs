@@ -348,7 +348,7 @@ public class ZonesManager : MonoBehaviour
 	/// them. After this runs, an array index no longer equals the zone Id. For example "First Zone"
 	/// (Id 30, Needed 0) ends up before "Tera School" (Id 1, Needed 1).
 	/// </summary>
-	private static void OrdenarZonas ()
+	public static void OrdenarZonas ()
 	{
 		bool ordenado = true;
 		ordenado = false;

@@ -1,0 +1,89 @@
+// Stand-in for the Prime31 plugins that the game calls (Facebook, Play Games multiplayer,
+// EtceteraAndroid notifications, the threading helper, ResultLogger). There is no Facebook
+// session and no Play Games sign-in here: requests answer with an error, no room connects.
+using System;
+using UnityEngine;
+
+namespace Prime31
+{
+    public enum HTTPVerb { GET, POST }
+
+    /// <summary>Facebook's Graph API client: with no session, every request calls back with an error on the next frame.</summary>
+    public class Facebook
+    {
+        public static readonly Facebook instance = new Facebook();
+
+        public void graphRequest(string path, HTTPVerb verb, Action<string, object> completionHandler)
+        {
+            AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => completionHandler("no Facebook session", null));
+        }
+    }
+
+    /// <summary>Runs queued actions on the next frame, as the plugins' callbacks were brought back to the main thread.</summary>
+    public class ThreadingCallbackHelper
+    {
+        public void addActionToQueue(Action action) { Engine.NextFrame(action); }
+    }
+
+    public class AbstractManager
+    {
+        static ThreadingCallbackHelper helper;
+        public static ThreadingCallbackHelper createThreadingCallbackHelper() { return helper ?? (helper = new ThreadingCallbackHelper()); }
+        public static ThreadingCallbackHelper getThreadingCallbackHelper() { return createThreadingCallbackHelper(); }
+    }
+
+    /// <summary>Local notifications: each scheduled one is printed (to the log), never shown.</summary>
+    public static class EtceteraAndroid
+    {
+        public static void cancelAllNotifications() { Debug.Log("notifications: all cancelled"); }
+        public static int scheduleNotification(long secondsFromNow, string title, string subtitle, string tickerText)
+        {
+            Debug.Log("notification in " + secondsFromNow + " s: " + title + " / " + subtitle);
+            return 0;
+        }
+    }
+
+    public class GPGPlayerInfo
+    {
+        public string playerId = string.Empty;
+    }
+
+    /// <summary>Play Games: nobody is signed in here.</summary>
+    public static class PlayGameServices
+    {
+        public static bool isSignedIn() { return false; }
+        public static GPGPlayerInfo getLocalPlayerInfo() { return new GPGPlayerInfo(); }
+    }
+
+    public class GPGRoom { }
+
+    public enum GPGRoomUpdateStatus { OK, ClientReconnectRequired, NetworkError, InternalError }
+
+    /// <summary>Real-time multiplayer: no room is ever created or connected, so none of its events fire.</summary>
+    public static class GPGMultiplayer
+    {
+        public static void showPlayerSelector(int minOpponents, int maxOpponents, int variant) { Debug.Log("Play Games: not signed in"); }
+        public static void createRoomProgrammatically(int minOpponents, int maxOpponents, long exclusiveBitmask, int variant) { Debug.Log("Play Games: not signed in"); }
+        public static void showWaitingRoom(int minParticipants) { }
+        public static void leaveRoom() { }
+        public static void sendReliableRealtimeMessageToAll(byte[] message) { }
+    }
+
+    public static class GPGMultiplayerManager
+    {
+        public static event Action<GPGRoom, GPGRoomUpdateStatus> onRoomConnectedEvent;
+        public static event Action<GPGRoom, GPGRoomUpdateStatus> onRoomCreatedEvent;
+        public static event Action<string, byte[]> onRealTimeMessageReceivedEvent;
+        public static event Action onDisconnectedFromRoomEvent;
+        public static event Action onLeftRoomEvent;
+        public static event Action<string> onPeerConnectedEvent;
+        public static event Action<string> onPeerDisconnectedEvent;
+        public static event Action<string> onPeerDeclinedEvent;
+    }
+
+    /// <summary>Writes an object (a Graph API answer) to the log.</summary>
+    public static class ResultLogger
+    {
+        public static void logObject(object result) { Debug.Log(result); }
+    }
+}
