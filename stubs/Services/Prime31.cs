@@ -4,20 +4,27 @@
 using System;
 using UnityEngine;
 
+/// <summary>Facebook's Graph API client (global, as the game's files call it with and without
+/// "using Prime31"): with no session, every request calls back with an error on the next frame.</summary>
+public class Facebook
+{
+    public static readonly Facebook instance = new Facebook();
+
+    public void graphRequest(string path, Prime31.HTTPVerb verb, Action<string, object> completionHandler)
+    {
+        Prime31.AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => completionHandler("no Facebook session", null));
+    }
+}
+
+/// <summary>Writes an object (a Graph API answer) to the log; global, as the files call it.</summary>
+public static class ResultLogger
+{
+    public static void logObject(object result) { Debug.Log(result); }
+}
+
 namespace Prime31
 {
     public enum HTTPVerb { GET, POST }
-
-    /// <summary>Facebook's Graph API client: with no session, every request calls back with an error on the next frame.</summary>
-    public class Facebook
-    {
-        public static readonly Facebook instance = new Facebook();
-
-        public void graphRequest(string path, HTTPVerb verb, Action<string, object> completionHandler)
-        {
-            AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => completionHandler("no Facebook session", null));
-        }
-    }
 
     /// <summary>Runs queued actions on the next frame, as the plugins' callbacks were brought back to the main thread.</summary>
     public class ThreadingCallbackHelper
@@ -79,11 +86,5 @@ namespace Prime31
         public static event Action<string> onPeerConnectedEvent;
         public static event Action<string> onPeerDisconnectedEvent;
         public static event Action<string> onPeerDeclinedEvent;
-    }
-
-    /// <summary>Writes an object (a Graph API answer) to the log.</summary>
-    public static class ResultLogger
-    {
-        public static void logObject(object result) { Debug.Log(result); }
     }
 }
