@@ -475,6 +475,53 @@ public class JuegoManager : Behaviour
 
 	}
 
+	/// <summary>
+	/// Quality level of the device, set by DefinirCalidad: 1 low, 2 medium, 3 high.
+	/// </summary>
+	public static int Calidad;
+
+	/// <summary>
+	/// Game start (Main.Start): loads, once, the Configuration tables that the game reads, then runs
+	/// the start-up. ConfigurationEnemigos is left out: it would overwrite the boss table that
+	/// LoadUsersManager fills and CreatePlayer2 parses with entries of another format.
+	/// </summary>
+	public static void InicializarJuego()
+	{
+		if (JuegoManager.JuegoCargado)
+		{
+			return;
+		}
+		JuegoManager.JuegoCargado = true;
+		ConfigurationTienda.Inicializar();
+		ConfigurationItems.Inicializar();
+		ConfigurationPagos.Inicializar();
+		ConfigurationOfertas.Inicializar();
+		ConfigurationEventos.Inicializar();
+		ConfigurationMultiPlayer.Inicializar();
+		JuegoManager.estar();
+	}
+
+	/// <summary>
+	/// Sets Calidad from the screen the engine reports: 3 from 1280x720 pixels up, 2 from 800x480,
+	/// 1 below.
+	/// </summary>
+	public static void DefinirCalidad()
+	{
+		int Pixeles = Screen.width * Screen.height;
+		if (Pixeles >= 1280 * 720)
+		{
+			JuegoManager.Calidad = 3;
+		}
+		else if (Pixeles >= 800 * 480)
+		{
+			JuegoManager.Calidad = 2;
+		}
+		else
+		{
+			JuegoManager.Calidad = 1;
+		}
+	}
+
 	public static void DestriurSpritesPet(GameObject Plano)
 	{
 		UnityEngine.Object.Destroy(Plano);

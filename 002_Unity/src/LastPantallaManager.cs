@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// Back-history of up to NumeroAGuardar screens, newest at index 0; an entry with IntUltimoPantalla
-/// 0 counts as empty.
+/// null counts as empty.
 /// </summary>
 public class LastPantallaManager  {
 	
@@ -19,11 +19,11 @@ public class LastPantallaManager  {
 	private static int NumeroArrayActual = 0;
 	
 	public struct ScreenPoint {
-	    public int IntUltimoPantalla;
+	    public string IntUltimoPantalla;
 	    public Vector3 PositionUltimasPantallas;
 	}
 	
-	public static void GuardaUltimaPantalla(int IntPantalla, Vector3 PosicionPantalla) {
+	public static void GuardaUltimaPantalla(string IntPantalla, Vector3 PosicionPantalla) {
 		
 		
 		Debug.Log("GUARDA ULTIMA PANTALLA "+IntPantalla + "  "+ PosicionPantalla);
@@ -47,7 +47,7 @@ public class LastPantallaManager  {
 		
 		
 		ScreenPoint ScreenPos = UltimasPantallas[0];
-		if(UltimasPantallas[0].IntUltimoPantalla != 0) {
+		if(UltimasPantallas[0].IntUltimoPantalla != null) {
 			ScreenPos = UltimasPantallas[0];
 		}else {
 			ScreenPos = PantallaDefecto;
@@ -66,7 +66,7 @@ public class LastPantallaManager  {
 	{
 		ScreenPoint ScreenPos = UltimasPantallas[0];
 		
-		if(UltimasPantallas[0].IntUltimoPantalla != 0) {
+		if(UltimasPantallas[0].IntUltimoPantalla != null) {
 			ScreenPos = UltimasPantallas[0];
 		}else {
 			ScreenPos = PantallaDefecto;
@@ -110,10 +110,10 @@ public class LastPantallaManager  {
 		
 		LastPantallaManager.ScreenPoint NewScreenPos;
 		NewScreenPos = new LastPantallaManager.ScreenPoint();
-		NewScreenPos.IntUltimoPantalla = 0;
+		NewScreenPos.IntUltimoPantalla = null;
 		NewScreenPos.PositionUltimasPantallas = Vector3.zero;
 		
-		// Refills the freed tail slot with an empty marker (screen 0) so that stale entries are
+		// Refills the freed tail slot with an empty marker (no screen) so that stale entries are
 		// not returned twice.
 		UltimasPantallas[NumeroAGuardar -1] = NewScreenPos;
 		

@@ -7,7 +7,7 @@ using UnityEngine;
 public class Main : MonoBehaviour
 {
     
-    int Pantalla;
+    string Pantalla;
     bool Move;
     void Awake(){
          // Prime31 plugin callbacks can arrive off the main thread; this helper is created in

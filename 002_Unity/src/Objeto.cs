@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Collections;
 
 /// <summary>
 /// Shop and backpack item: data fields plus the plane icon that draws it.
@@ -24,6 +25,18 @@ public class Objeto : Behaviour
 	public int Quantity;
 	public int FichasDePago;
 	public int VaueName;
+	/// <summary>
+	/// Price in tournament tokens (won in multiplayer); 0 when not sold for them.
+	/// </summary>
+	public int FichasDeTorneo;
+	/// <summary>
+	/// Item the player must own before buying this one; -1 for none.
+	/// </summary>
+	public int RequiereItem = -1;
+	/// <summary>
+	/// Price while on offer, in the currency the item is sold for.
+	/// </summary>
+	public int OfertaFichas;
     
 	public GameObject texto_Id;
 	public GameObject texto_Nombre;
@@ -92,6 +105,16 @@ public class Objeto : Behaviour
         }
         this.Fichas = Fichas.ToString();
         this.FichasDePago = FichasDePago;
+    }
+
+    /// <summary>
+    /// The form of the ConfigurationItems table: as above, plus the item required to buy it and
+    /// its price in tournament tokens.
+    /// </summary>
+    public Objeto(int Id, string Categoria, string Nombre, string Descripcion, string Temporal, int Fichas, int FichasDePago, string nose, int RequiereItem, int FichasDeTorneo) : this(Id, Categoria, Nombre, Descripcion, Temporal, Fichas, FichasDePago, nose)
+    {
+        this.RequiereItem = RequiereItem;
+        this.FichasDeTorneo = FichasDeTorneo;
     }
 
     /// <summary>
@@ -186,5 +209,87 @@ public class Objeto : Behaviour
 	{
 		Instantiate(Resources.Load ("Equipo/FlechaDown"), new Vector3(147.2626f, 4.255879f, 18.25817f), Quaternion.Euler(0, 180, 0));
 		Instantiate(Resources.Load ("Equipo/FlechaUp"), new Vector3(145.2425f, 4.255879f,18.25817f), Quaternion.Euler(0, 0, 0));
+	}
+
+	/// <summary>
+	/// On offer while OfertasManager holds a running offer for this item.
+	/// </summary>
+	public bool HayOferta()
+	{
+		return OfertasManager.DameOferta("Item", Id.ToString()) != null;
+	}
+
+	public Texture2D DameImagen()
+	{
+		return (Texture2D)Resources.Load("Objetos/" + Id);
+	}
+
+	/// <summary>
+	/// The name cut to MaximoLongitud characters, in lines of MaximoCaracteres; -1 leaves it whole.
+	/// </summary>
+	public string DameNombre(int MaximoCaracteres, int MaximoLongitud = -1)
+	{
+		return AjustarTexto(Nombre, MaximoCaracteres, MaximoLongitud);
+	}
+
+	public string DameDescripcion(int MaximoCaracteres, int MaximoLongitud = -1)
+	{
+		return AjustarTexto(Descripcion, MaximoCaracteres, MaximoLongitud);
+	}
+
+	string AjustarTexto(string Texto, int MaximoCaracteres, int MaximoLongitud)
+	{
+		if (MaximoLongitud > 0) {
+			Texto = JuegoManager.LimitarTexto(Texto, MaximoLongitud);
+		}
+		if (MaximoCaracteres > 0) {
+			Texto = IdiomaManager.GetTextMultiConString(Texto, MaximoCaracteres);
+		}
+		return Texto;
+	}
+
+	/// <summary>
+	/// Gives this object to the player as a prize: a pet (Caracter1 its id, Caracter2 its colour,
+	/// Caracter3 its level), diamonds or TeraCoins (Caracter1 the amount), or else the item itself.
+	/// The player is saved at once; the prize's alert shows TiempoEspera seconds later, so that
+	/// several prizes show one after another.
+	/// </summary>
+	public void DamePremio(float TiempoEspera)
+	{
+		int PetNuevo = -1;
+		string Texto = string.Empty;
+		if (Categoria == "Pets") {
+			pet Premio = PetsManager.DameMascota(int.Parse(Caracter1));
+			int Nivel = Caracter3 != null ? int.Parse(Caracter3) : Configuration.level_in_start;
+			Premio.SetLevelAndExp(Nivel);
+			Premio.setAttacksPetLevel(Nivel);
+			if (Caracter2 != null) {
+				Premio.ColorCazado = int.Parse(Caracter2);
+			}
+			PetNuevo = UsersManager.Player.addPet(Premio);
+		} else if (Categoria == "Diamantes") {
+			UsersManager.Player.Fichas += int.Parse(Caracter1);
+			Texto = Caracter1 + " " + IdiomaManager.GetText("Diamantes");
+		} else if (Categoria == "TeraCoins") {
+			UsersManager.Player.dinero += int.Parse(Caracter1);
+			Texto = Caracter1 + " " + IdiomaManager.GetText("TeraCoins");
+		} else {
+			UsersManager.Player.AddObject(Id);
+			Texto = IdiomaManager.GetText("NewObjectTitulo") + ": " + Nombre;
+		}
+		UsersManager.guardaPlayerGamePref();
+		JuegoManager.ActualizarHud();
+		// Static code runs its coroutines on the scene's Estadisticas object, as Estadisticas does.
+		GameObject.Find("Estadisticas").GetComponent<Estadisticas>().StartCoroutine(MostrarPremio(TiempoEspera, PetNuevo, Texto));
+	}
+
+	IEnumerator MostrarPremio(float TiempoEspera, int PetNuevo, string Texto)
+	{
+		yield return new WaitForSeconds(TiempoEspera);
+		if (PetNuevo >= 0) {
+			Alert.AlertNewZoneCaptured(PetNuevo, new Vector3(JuegoManager.camara1.transform.position.x, JuegoManager.camara1.transform.position.y, 1));
+		} else {
+			Alert.showAlert(Texto);
+		}
 	}
 }
