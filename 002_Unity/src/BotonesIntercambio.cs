@@ -48,7 +48,7 @@ public class BotonesIntercambio : MonoBehaviour
             {
                 if (UsersManager.Player.TieneObjeto(int.Parse(Mision[1])))
                 {
-                    UsersManager.Player.RestarObject(int.Parse(Mision[1]));
+                    UsersManager.Player.RestarObject(UsersManager.Player.TieneObjetoDameID(int.Parse(Mision[1])));
                 }
             }
 

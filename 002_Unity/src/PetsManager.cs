@@ -3,6 +3,57 @@ using UnityEngine;
 public partial class PetsManager {
 
 	/// <summary>
+	/// Species catalogue indexed by species id, up to 350 (the highest id the zone tables spawn);
+	/// slot 0 and ids without a species hold a blank pet (id_pet 0).
+	/// </summary>
+	public static pet[] Pets = new pet[351];
+
+	/// <summary>
+	/// Fills the catalogue at start-up (JuegoManager.estar), before any pet is looked up. The
+	/// species rows (Pets[id] = new pet(id, Name, type1, type2, PS_def, ...)) are not in this tree.
+	/// </summary>
+	public static void loadmascotas(){
+		for(int i=0;i<Pets.Length;i++){
+			Pets[i] = new pet();
+		}
+	}
+
+	/// <summary>
+	/// Species in the catalogue.
+	/// </summary>
+	public static int getNumberPets(){
+		int total=0;
+		for(int i=0;i<Pets.Length;i++){
+			if(Pets[i].id_pet!=0){
+				total++;
+			}
+		}
+		return total;
+	}
+
+	/// <summary>
+	/// Egg hatch: a copy of a random species of type TipoId (0 = any type) and rarity RarezaId (0
+	/// common to 4 secret, rolled by PulsoHuevo). Species carry no rarity of their own, so the
+	/// candidates are ranked by exp_base and split into five equal bands, common = lowest. Modo
+	/// "Random" is the only mode.
+	/// </summary>
+	public static pet DamePetAleatorio(int TipoId, int RarezaId, string Modo){
+		System.Collections.Generic.List<pet> candidatos = new System.Collections.Generic.List<pet>();
+		for(int i=1;i<Pets.Length;i++){
+			if(Pets[i].id_pet!=0 && (TipoId==0 || Pets[i].type1==TipoId || Pets[i].type2==TipoId)){
+				candidatos.Add(Pets[i]);
+			}
+		}
+		candidatos.Sort((a,b)=>a.exp_base.CompareTo(b.exp_base));
+		int desde=candidatos.Count*RarezaId/5;
+		int hasta=candidatos.Count*(RarezaId+1)/5;
+		if(hasta<=desde){
+			hasta=desde+1;
+		}
+		return DameMascota(candidatos[UnityEngine.Random.Range(desde,hasta)].id_pet);
+	}
+
+	/// <summary>
 	/// Returns a copy, so callers can change the pet without touching the shared entry in Pets;
 	/// id_mascota must be a valid index into Pets.
 	/// </summary>
