@@ -1078,7 +1078,7 @@ public class BattleManager {
 				{
 					string MensajeNoAtrapado = IdiomaManager.GetText("NoCazarMuerto");
 					MensajeNoAtrapado = MensajeNoAtrapado.Replace("#PetName1#", Player2.getCurrentPet().Name);
-					Alert.showAlert(IdiomaManager.GetText(MensajeNoAtrapado));
+					Alert.showAlert(MensajeNoAtrapado);
 				}
 				else
 				{
