@@ -18,7 +18,7 @@ public class BattleManagerObjectSC : MonoBehaviour {
 		if (CadenaParseada [0] == "0") {
 			GameObject.Find ("BattleManagerObject").SendMessage("PurchaseSucc",CadenaParseada [1]);
 		} else {
-			GameObject.Find ("BattleManagerObject").SendMessage("purchaseFailed",CadenaParseada [0]);
+			GameObject.Find ("BattleManagerObject").SendMessage("PurchaseError",CadenaParseada [0]);
 		}
 
 	}

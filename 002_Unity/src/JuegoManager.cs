@@ -446,6 +446,7 @@ public class JuegoManager : Behaviour
 		}
 		IABAndroid.init("YOUR_GOOGLE_PLAY_PUBLIC_KEY");
 		TapjoyAndroid.init("YOUR_TAPJOY_APP_ID","YOUR_TAPJOY_SECRET_KEY",false);
+		TapjjoyManager.SetListeners();
 
 		// Tap points are only requested for a player who already has saved creatures.
 		if(PlayerPrefs.HasKey("MascotasTerapets"))

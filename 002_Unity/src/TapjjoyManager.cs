@@ -8,6 +8,8 @@ public class TapjjoyManager {
 	
 	public static void SetListeners()
 	{
+		TapjoyAndroidManager.tappointsEarnedEvent += tappointsEarnedEvent;
+		TapjoyAndroidManager.getUpdatePointsEvent += getUpdatePointsEvent;
 	}
 	
 	/// <summary>

@@ -1,7 +1,9 @@
 // Stand-in for the Prime31 plugins that the game calls (Facebook, Play Games multiplayer,
 // EtceteraAndroid notifications, the threading helper, ResultLogger). There is no Facebook
-// session and no Play Games sign-in here: requests answer with an error, no room connects.
+// session and no Play Games sign-in here: a login never completes, requests answer with an
+// error, no room connects.
 using System;
+using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>Facebook's Graph API client (global, as the game's files call it with and without
@@ -14,6 +16,20 @@ public class Facebook
     {
         Prime31.AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => completionHandler("no Facebook session", null));
     }
+}
+
+/// <summary>Facebook's session on Android: there is none, and a login never completes, so no dialog opens.</summary>
+public static class FacebookAndroid
+{
+    public static bool isSessionValid() { return false; }
+    public static void loginWithReadPermissions(string[] permissions) { Debug.Log("Facebook: login does not complete (no session)"); }
+    public static void showDialog(string dialogType, Dictionary<string, string> parameters) { Debug.Log("Facebook: no session for dialog " + dialogType); }
+}
+
+/// <summary>Facebook's session events: with no login completing, none fires.</summary>
+public static class FacebookManager
+{
+    public static event Action sessionOpenedEvent;
 }
 
 /// <summary>Writes an object (a Graph API answer) to the log; global, as the files call it.</summary>

@@ -1,7 +1,9 @@
 // Stand-ins for Google Play billing (IABAndroid) and Tapjoy's offer wall (TapjoyAndroid), as the
 // game calls them. Billing answers every purchase unpaid, as the native plugin did: a message to
 // the scene object BattleManagerObject under the handler name BattleManagerObjectSC has. Only a
-// test's own call (AnswerNextPurchasePaid) makes it answer paid. Tapjoy has no offers and no points.
+// test's own call (AnswerNextPurchasePaid) makes it answer paid. Tapjoy has no offers and no points:
+// asked for the player's points, it answers 0.
+using System;
 using UnityEngine;
 
 public static class IABAndroid
@@ -25,7 +27,17 @@ public static class IABAndroid
 public static class TapjoyAndroid
 {
     public static void init(string appId, string secretKey, bool enableLogging) { }
-    public static void getTapPoints() { }
+    /// <summary>Answers on the next frame with the player's points total: 0.</summary>
+    public static void getTapPoints() { Engine.NextFrame(() => TapjoyAndroidManager.AnswerPoints(0)); }
     public static void showOffers() { Debug.Log("Tapjoy: no offers"); }
     public static void spendTapPoints(int points) { }
+}
+
+/// <summary>Tapjoy's answers: the points total that getTapPoints asks for; points are never earned here.</summary>
+public static class TapjoyAndroidManager
+{
+    public static event Action<int> getUpdatePointsEvent;
+    public static event Action<int> tappointsEarnedEvent;
+
+    internal static void AnswerPoints(int points) { if (getUpdatePointsEvent != null) getUpdatePointsEvent(points); }
 }
