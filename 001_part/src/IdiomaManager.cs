@@ -221,6 +221,17 @@ public class IdiomaManager : MonoBehaviour
           gO.transform.Find("JugarExtremeText").GetComponent<TextMesh>().text = GetText("ExtremeMode");
     }
 
+    /// <summary>
+    /// The hospital screen's title and instant-cure label in the chosen language; its two heal
+    /// buttons are written by JuegoManager.DrawPetsHospital.
+    /// </summary>
+    public static void CambiaTextosHospital()
+    {
+        GameObject gO = GameObject.Find("PantallaHospital");
+        gO.transform.Find("TituloHospital").GetComponent<TextMesh>().text = GetText("TituloTuto_4");
+        gO.transform.Find("CuraInmediata").GetComponent<TextMesh>().text = GetText("CuraInmediata");
+    }
+
 
     /// <summary>
     /// Corrector de frases demasiado largas: inserta saltos de linea

@@ -2988,6 +2988,34 @@ public class BattleManager {
     {
     }
 
+    /// <summary>
+    /// Sends this player's side of the battle to the rival once the room is connected, through
+    /// the Play Games channel, in the form of the other messages ("Tipo|identificador|..."):
+    /// "InformacionMultiPlayer|id|currentpet|" and then the team's first six pets separated by
+    /// '#', each as id_pet,level,PS,TOTAL_PS,AT,DF,VE,AT_EXP,DF_EXP,ColorCazado,Afinidad and its
+    /// attack ids joined by ':'.
+    /// </summary>
+    public static void EnvioInformacionMultiPlayer()
+    {
+        User Jugador = UsersManager.Player;
+        string Equipo = string.Empty;
+        for (int q = 0; q < Jugador.Pets.Length && q < 6; q++)
+        {
+            pet P = Jugador.Pets[q];
+            if (P.id_pet != 0)
+            {
+                string Ataques = string.Empty;
+                for (int a = 0; a < P.attacks.Length; a++)
+                {
+                    Ataques += (a == 0 ? string.Empty : ":") + (P.attacks[a] == null ? 0 : P.attacks[a].id);
+                }
+                Equipo += (Equipo == string.Empty ? string.Empty : "#") + P.id_pet + "," + P.level + "," + P.PS + "," + P.TOTAL_PS + "," + P.AT + "," + P.DF + "," + P.VE + "," + P.AT_EXP + "," + P.DF_EXP + "," + P.ColorCazado + "," + P.Afinidad + "," + Ataques;
+            }
+        }
+        theStr = "InformacionMultiPlayer" + "|" + Jugador.identificador_mutiplayer + "|" + Jugador.currentpet + "|" + Equipo;
+        MultiPlayerManager.EnviarMensaje(theStr);
+    }
+
 
 
 

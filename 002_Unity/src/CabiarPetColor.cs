@@ -11,6 +11,11 @@ public class CabiarPetColor : MonoBehaviour
 	public static GameObject PetGrande;
 	public static GameObject DineroC;
 	public static GameObject FichasC;
+	/// <summary>
+	/// Where the colour screen is reached from: the alert of a newly caught pet, or the adventure.
+	/// </summary>
+	public static bool VengoDesdeAlertaCaptura;
+	public static bool VengoDesdeAventura;
 	
 	void Start () {}
 	

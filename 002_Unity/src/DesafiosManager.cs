@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections;
+using Prime31;
 
 
 
@@ -73,6 +74,69 @@ public class DesafiosManager:MonoBehaviour {
 						}
 					}
 				}
+		}
+	}
+
+	static bool Inicializado = false;
+
+	/// <summary>
+	/// Starts the games service (Play Games) for achievements, leaderboards and multiplayer: the
+	/// multiplayer listeners are set the first time only, and a player who is not signed in is
+	/// asked to sign in. Once started it does nothing more unless Reintentar, as when entering a
+	/// multiplayer cup without being signed in.
+	/// </summary>
+	public static void Inicializar(bool Reintentar){
+		if(Inicializado && !Reintentar){
+			return;
+		}
+		if(!Inicializado){
+			MultiPlayerManager.SetListeners();
+			Inicializado = true;
+		}
+		if(!PlayGameServices.isSignedIn()){
+			PlayGameServices.authenticate();
+		}
+	}
+
+	/// <summary>
+	/// The service's achievements screen; a player not signed in is asked to sign in instead.
+	/// </summary>
+	public static void ShowAllAchievements(){
+		if(PlayGameServices.isSignedIn()){
+			PlayGameServices.showAchievements();
+		}else{
+			Inicializar(true);
+		}
+	}
+
+	public static void ShowAllLeaderboard(){
+		if(PlayGameServices.isSignedIn()){
+			PlayGameServices.showLeaderboards();
+		}else{
+			Inicializar(true);
+		}
+	}
+
+	/// <summary>
+	/// One leaderboard, named for Game Center and for Android; this Android build opens the
+	/// Android one.
+	/// </summary>
+	public static void ShowLeaderboard(string LeaderboardGameCenter, string LeaderboardAndroid){
+		if(PlayGameServices.isSignedIn()){
+			PlayGameServices.showLeaderboard(LeaderboardAndroid);
+		}else{
+			Inicializar(true);
+		}
+	}
+
+	/// <summary>
+	/// Sends a score to a leaderboard named for Game Center and for Android, with a tag; the
+	/// ranking context is Game Center's. This Android build sends it to the Android board, and
+	/// only when the player is signed in.
+	/// </summary>
+	public static void ReportScore(long Puntos, string LeaderboardGameCenter, string LeaderboardAndroid, string Etiqueta, string ContextoGameCenter){
+		if(PlayGameServices.isSignedIn()){
+			PlayGameServices.submitScore(LeaderboardAndroid, Puntos, Etiqueta);
 		}
 	}
 				

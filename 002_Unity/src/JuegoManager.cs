@@ -811,6 +811,27 @@ public class JuegoManager : Behaviour
 		}
 	}
 
+	/// <summary>
+	/// The instant form of MoveCamera: the camera is put at once on the target's x and y, at z 0,
+	/// and an eased move still running is dropped.
+	/// </summary>
+	public static void MoveCameraInmediate(Vector3 Position)
+	{
+		JuegoManager.WhereMoveCam = new Vector3(Position.x, Position.y, (float)0);
+		JuegoManager.camara1.transform.position = JuegoManager.WhereMoveCam;
+		JuegoManager.Move = false;
+	}
+
+	/// <summary>
+	/// The newer shop: drawn as DrawTienda does and opened on one section, named by its
+	/// TipoEspecial when Especial ("Ofertas"), by its Categoria otherwise ("Attacks").
+	/// </summary>
+	public static void DrawTienda(string Apartado, bool Especial)
+	{
+		JuegoManager.DrawedTienda = JuegoManager.DrawAlgo("FondoTienda", JuegoManager.Tienda_Position, Quaternion.Euler(90f, 180f, 0f), JuegoManager.DrawedTienda);
+		ShopManager.PintarTienda(Especial ? ShopManager.DameApartadoEspecial(Apartado) : ShopManager.DameApartadoConCategoria(Apartado));
+	}
+
 	public static void StartDragCamera()
 	{
 		JuegoManager.Camdrag = true;

@@ -20,6 +20,23 @@ public class Mapas : MonoBehaviour
 	private static int DesfaseMapa=0;
 
 	/// <summary>
+	/// The normal villains' sprites, four facings each: villain Num facing Dir is Malos[Num*4+Dir],
+	/// loaded from "Texturas/Malos/Normal/" plus Num in three digits and Dir, as CrearMalos names
+	/// them.
+	/// </summary>
+	public static Sprite[] Malos = CargarMalos();
+
+	static Sprite[] CargarMalos()
+	{
+		Sprite[] malos = new Sprite[CrearPersonaje.TotalMalosNormal * 4];
+		for(int i=0;i<malos.Length;i++)
+		{
+			malos[i] = Resources.Load<Sprite>("Texturas/Malos/Normal/" + (i/4).ToString("000") + (i%4));
+		}
+		return malos;
+	}
+
+	/// <summary>
 	/// True whenever the map's zone differs from the last loaded zone; UltimaZona starts at 0, so
 	/// any map before the first load counts as new.
 	/// </summary>

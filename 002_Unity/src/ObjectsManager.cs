@@ -750,4 +750,50 @@ public class ObjectsManager : MonoBehaviour
 	{
 		return Objects [Obj];
 	}
+
+	/// <summary>
+	/// The items of a shop section, from the newer catalogue Configuration.Objects. Categoria is the
+	/// section's "Categoria|Caracter1||Valor": the given fields must equal the item's category and
+	/// effect fields in order, and Valor the effect field after the next one, so
+	/// "Equipar|Potenciador Caracteristicas||AT" gives the equipment "Potenciador
+	/// Caracteristicas,n,AT,.." and "Attacks||2" the attacks "id,2"; an empty Categoria takes every
+	/// item. Only items with a price are listed, and with SoloOfertas only those on offer. "Precio"
+	/// orders them by the price their card shows, anything else keeps the Id order.
+	/// </summary>
+	public static Objeto[] DameListaObjetosConStringCategoria (string Categoria, bool SoloOfertas, string OrdenarPor)
+	{
+		string[] Partes = Categoria.Split (new string[] { "||" }, StringSplitOptions.None);
+		string[] Campos = Partes [0].Split ('|');
+		System.Collections.Generic.List<Objeto> Lista = new System.Collections.Generic.List<Objeto> ();
+		for (int i = 1; i < Configuration.Objects.Length; i++) {
+			Objeto Item = Configuration.Objects [i];
+			string[] Datos = { Item.Categoria, Item.Caracter1, Item.Caracter2, Item.Caracter3, Item.Caracter4 };
+			bool Vale = Item.Id != 0 && PrecioTienda (Item) > 0 && (!SoloOfertas || Item.HayOferta ());
+			for (int j = 0; Vale && Categoria != string.Empty && j < Campos.Length; j++) {
+				Vale = Campos [j] == Datos [j];
+			}
+			if (Vale && Partes.Length > 1) {
+				Vale = Campos.Length + 1 < Datos.Length && Partes [1] == Datos [Campos.Length + 1];
+			}
+			if (Vale) {
+				Lista.Add (Item);
+			}
+		}
+		if (OrdenarPor == "Precio") {
+			Lista.Sort ((a, b) => PrecioTienda (a) != PrecioTienda (b) ? PrecioTienda (a).CompareTo (PrecioTienda (b)) : a.Id.CompareTo (b.Id));
+		}
+		return Lista.ToArray ();
+	}
+
+	/// <summary>
+	/// The price a shop card shows: coins when it has a coin price, else tournament tokens, else
+	/// diamonds.
+	/// </summary>
+	static int PrecioTienda (Objeto Item)
+	{
+		if (int.Parse (Item.Fichas) > 0) {
+			return int.Parse (Item.Fichas);
+		}
+		return Item.FichasDeTorneo > 0 ? Item.FichasDeTorneo : Item.FichasDePago;
+	}
 }

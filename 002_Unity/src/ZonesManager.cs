@@ -572,6 +572,24 @@ public class ZonesManager : MonoBehaviour
 			PlayerPrefs.SetInt ("AdventuresOfTerapets2UltimaZOna", UltimaZonaActiva);
 		}
 	}
+
+	/// <summary>
+	/// The Id of the furthest zone the player has opened: the zone at the saved last active
+	/// position (AddZone moves it on), or at position 1 before anything is saved, as dibujarZonas
+	/// starts.
+	/// </summary>
+	public static int MaximaZonaVisitada ()
+	{
+		return Zonas [PlayerPrefs.GetInt ("AdventuresOfTerapets2UltimaZOna", 1)].Id;
+	}
+
+	/// <summary>
+	/// The Id of the zone the adventure is in now.
+	/// </summary>
+	public static int DameZonaActual ()
+	{
+		return AventuraManager.ZonaActual;
+	}
 	
 	private static void IluminarZonas ()
 	{

@@ -60,6 +60,12 @@ namespace Prime31
     {
         public static bool isSignedIn() { return false; }
         public static GPGPlayerInfo getLocalPlayerInfo() { return new GPGPlayerInfo(); }
+        // Sign-in never completes here; with nobody signed in, the screens show nothing and no score is sent.
+        public static void authenticate() { Debug.Log("Play Games: not signed in"); }
+        public static void showAchievements() { Debug.Log("Play Games: not signed in"); }
+        public static void showLeaderboards() { Debug.Log("Play Games: not signed in"); }
+        public static void showLeaderboard(string leaderboardId) { Debug.Log("Play Games: not signed in"); }
+        public static void submitScore(string leaderboardId, long score, string scoreTag) { Debug.Log("Play Games: not signed in"); }
     }
 
     public class GPGRoom { }
