@@ -5,7 +5,7 @@ public class Zona26 : MonoBehaviour {
 	public static int ZonaId = 0;
 	public static int NumeroTiles = 0;
 	public static int DesfaseMapa = 0;
-	public static Texture2D[,] Textures;
+	public static Texture2D[,] Textures = new Texture2D[2, NumeroTiles + 2];
 	public static Mapa[] Maps = new Mapa[32];
 
 	public static void CargarMapas(){

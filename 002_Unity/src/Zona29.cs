@@ -5,7 +5,7 @@ public class Zona29 : MonoBehaviour
 		public static int ZonaId;
 		public static int NumeroTiles;
 		public static int DesfaseMapa;
-		public static Texture2D[,] Textures;//mapas/ cambian
+		public static Texture2D[,] Textures = new Texture2D[2, NumeroTiles + 2];//mapas/ cambian
 		public static Mapa[] Maps = new Mapa[32];
 		
 		public static void CargarMapas(){

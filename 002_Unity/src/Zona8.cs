@@ -7,7 +7,7 @@ public class Zona8 : MonoBehaviour {
 	public static int DesfaseMapa;
 	
 	public static Mapa[] Maps = new Mapa[32];
-	public static Texture2D[,] Textures;
+	public static Texture2D[,] Textures = new Texture2D[2, NumeroTiles + 2];
 	
 	
 	public static void CargarMapas ()
