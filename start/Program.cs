@@ -1,0 +1,73 @@
+// The start program: does Unity's part and no more. It loads the scene (an object holding the
+// game's entry script, Main), runs its frames and passes on the user's input, one command a line:
+//   tap <object path> [<script> [<tag>]]   a tap on that object (the script and tag are what the
+//                                          scene would hold on it, attached if it has none yet)
+//   key <key>                              a key pressed for one frame
+//   frames <n>                             n more frames
+// The screen (TextMesh texts) goes to standard output, the engine's log to standard error.
+// Options: --prefs <file> (the saved game; a second run continues the first),
+//          --language <SystemLanguage> (the device's language; English by default).
+using System;
+using UnityEngine;
+
+public static class Program
+{
+    /// <summary>Frames run after each tap or key: one second of game time.</summary>
+    const int FramesAfterInput = 30;
+
+    public static int Main(string[] args)
+    {
+        for (int i = 0; i + 1 < args.Length; i += 2)
+        {
+            if (args[i] == "--prefs") PlayerPrefs.UseFile(args[i + 1]);
+            else if (args[i] == "--language") Application.systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), args[i + 1], true);
+            else { Console.Error.WriteLine("usage: Start [--prefs <file>] [--language <SystemLanguage>] < commands"); return 2; }
+        }
+        LoadScene();
+        Engine.RunFrames(FramesAfterInput);
+        string line;
+        while ((line = Console.In.ReadLine()) != null)
+        {
+            string[] words = line.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+            if (words.Length == 0 || words[0].StartsWith("#")) continue;
+            Console.Out.WriteLine("> " + line.Trim());
+            switch (words[0])
+            {
+                case "tap":
+                    if (words.Length < 2) goto default;
+                    Engine.Tap(Scene(words[1], words.Length > 2 ? words[2] : null, words.Length > 3 ? words[3] : null));
+                    Engine.RunFrames(FramesAfterInput);
+                    break;
+                case "key":
+                    if (words.Length < 2) goto default;
+                    Engine.Key(words[1]);
+                    Engine.RunFrames(FramesAfterInput);
+                    break;
+                case "frames":
+                    int n;
+                    if (words.Length < 2 || !int.TryParse(words[1], out n)) goto default;
+                    Engine.RunFrames(n);
+                    break;
+                default:
+                    Console.Error.WriteLine("unknown command: " + line.Trim());
+                    break;
+            }
+        }
+        return 0;
+    }
+
+    /// <summary>The scene: the object that holds the entry script. Adding Main runs its Awake; Start runs with the first frame.</summary>
+    public static void LoadScene()
+    {
+        new GameObject("Main").AddComponent<Main>();
+    }
+
+    /// <summary>The object at that path, with the script and tag that the scene would hold on it where it has none yet.</summary>
+    public static GameObject Scene(string path, string script, string tag)
+    {
+        GameObject target = GameObject.Find(path);
+        if (script != null && target.GetComponent(script) == null) throw new ArgumentException("no script " + script);
+        if (tag != null && target.tag == "Untagged") target.tag = tag;
+        return target;
+    }
+}
