@@ -34,7 +34,7 @@ public static class Sandbox
 
         protected override Assembly Load(AssemblyName name)
         {
-            return name.Name == "Game" || name.Name == "Stubs" || name.Name == "Tests" ? LoadFromAssemblyPath(Path.Combine(dir, name.Name + ".dll")) : null;
+            return name.Name == "Game" || name.Name == "Stubs" || name.Name == "Start" || name.Name == "Tests" ? LoadFromAssemblyPath(Path.Combine(dir, name.Name + ".dll")) : null;
         }
     }
 }

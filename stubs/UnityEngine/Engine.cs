@@ -61,7 +61,7 @@ namespace UnityEngine
             GameObject found = Lookup(path);
             if (found != null) return found;
             string[] parts = path.TrimStart('/').Split('/');
-            GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy) ?? new GameObject(parts[0]);
+            GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy) ?? new GameObject(parts[0]) { blank = true };
             return parts.Length == 1 ? root : root.transform.Find(string.Join("/", parts.Skip(1))).gameObject;
         }
 
@@ -76,10 +76,10 @@ namespace UnityEngine
                 bool match = true;
                 for (int i = parts.Length - 2; i >= 0 && match; i--)
                 {
-                    t = t.parent;
+                    t = t.rawParent;
                     match = t != null && t.gameObject.name == parts[i];
                 }
-                if (match && (!path.StartsWith("/") || t.parent == null)) return g;
+                if (match && (!path.StartsWith("/") || t.rawParent == null)) return g;
             }
             return null;
         }

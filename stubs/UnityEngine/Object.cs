@@ -75,6 +75,8 @@ namespace UnityEngine
     {
         internal readonly List<Component> components = new List<Component>();
         internal bool asset;
+        /// <summary>Made blank by Find where the scene would have held the object; holder: the parent made for such an object.</summary>
+        internal bool blank, holder;
         bool active = true;
 
         public string tag = "Untagged";
@@ -97,7 +99,7 @@ namespace UnityEngine
         public Transform transform { get { return (Transform)components[0]; } }
         public GameObject gameObject { get { return this; } }
         public bool activeSelf { get { return active; } }
-        internal bool activeInHierarchy { get { return active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
+        internal bool activeInHierarchy { get { return active && (transform.rawParent == null || transform.rawParent.gameObject.activeInHierarchy); } }
         internal bool inScene { get { return !asset && !destroyed; } }
 
         public void SetActive(bool value) { active = value; }
@@ -223,11 +225,22 @@ namespace UnityEngine
         Quaternion rot = Quaternion.identity;
         public Vector3 localScale = new Vector3(1, 1, 1);
 
+        /// <summary>The parent; an object that the scene would have held (made blank by Find) gets a blank parent when one is asked for.</summary>
         public Transform parent
         {
-            get { return _parent; }
+            get
+            {
+                if (_parent == null && go.blank && go.inScene)
+                {
+                    GameObject made = new GameObject(go.name + "Padre") { blank = true, holder = true };
+                    SetParentRaw(made.transform);
+                }
+                return _parent;
+            }
             set { Vector3 world = position; SetParentRaw(value); position = world; }
         }
+
+        internal Transform rawParent { get { return _parent; } }
 
         internal void SetParentRaw(Transform value)
         {
@@ -236,7 +249,7 @@ namespace UnityEngine
             if (_parent != null) _parent.children.Add(this); else if (go.inScene) Engine.roots.Add(go);
         }
 
-        public Transform root { get { return _parent == null ? this : _parent.root; } }
+        public Transform root { get { return parent == null ? this : _parent.root; } }
         public int childCount { get { return children.Count; } }
         public Vector3 localPosition { get { return local; } set { local = value; } }
         public Vector3 position
@@ -260,7 +273,7 @@ namespace UnityEngine
                 Transform next = t.children.FirstOrDefault(c => c.go.name == part);
                 if (next == null)
                 {
-                    GameObject made = new GameObject(part, go.asset);
+                    GameObject made = new GameObject(part, go.asset) { blank = true };
                     Engine.roots.Remove(made);
                     made.transform.SetParentRaw(t);
                     next = made.transform;
@@ -270,7 +283,7 @@ namespace UnityEngine
             return t;
         }
 
-        internal string Path { get { return _parent == null ? go.name : _parent.Path + "/" + go.name; } }
+        internal string Path { get { return _parent == null || _parent.go.holder ? go.name : _parent.Path + "/" + go.name; } }
 
         internal void CopyFrom(Transform o) { local = o.local; rot = o.rot; localScale = o.localScale; }
 
