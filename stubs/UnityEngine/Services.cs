@@ -103,7 +103,7 @@ namespace UnityEngine
     public static class Resources
     {
         internal static readonly Dictionary<string, Object> assets = new Dictionary<string, Object>();
-        static readonly string[] textureFolders = { "Texturas", "trns", "Pets", "Tiles/TexturasTiles", "Tipos", "Caras", "Objetos", "BatallaBotones", "Zonas", "Rivales", "Historia", "Protas", "moneda3", "Idiomas", "MultiPlayer/IconosTorneos", "Equipo/info", "Mochila/CuadroAzul", "Mochila/MochilaNueva/Texturas", "Tienda/TiendaTerapets2/Texturas", "Tienda/NuevaTienda", "Batalla/diamantes", "Batalla/PetsUser", "Batalla/PetsEnemy", "Biblioteca2/Imagenes" };
+        static readonly string[] textureFolders = { "Texturas", "trns", "Pets", "Tiles/TexturasTiles", "Tipos", "Caras", "Objetos", "BatallaBotones", "Zonas", "Rivales", "Historia", "Protas", "moneda3", "Idiomas", "MultiPlayer/IconosTorneos", "Equipo/info", "Mochila/CuadroAzul", "Mochila/MochilaNueva/Texturas", "Tienda/TiendaTerapets2/Texturas", "Tienda/NuevaTienda", "Batalla/diamantes", "Batalla/PetsUser", "Batalla/PetsEnemy", "Biblioteca2/Imagenes", "Biblioteca/Texturas", "Diamantes", "Equipo/VidaTipo" };
         static readonly string[] prefabFolders = { "Zonas/Animaciones" };
 
         static bool Under(string path, string folder) { return path == folder || path.StartsWith(folder + "/"); }
