@@ -4,7 +4,7 @@ public class BotonIdioma : MonoBehaviour {
 	private string Idioma;
 	// Use this for initialization
 	void Start () {
-
+		Idioma = transform.name;
 	}
 	
 	// Update is called once per frame

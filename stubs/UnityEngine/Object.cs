@@ -271,6 +271,10 @@ namespace UnityEngine
             foreach (string part in n.Split('/'))
             {
                 Transform next = t.children.FirstOrDefault(c => c.go.name == part);
+                // An object the scene would have held, found before by its name alone (so given a blank
+                // holder as parent), is the one asked for by name below a blank object: it moves there.
+                GameObject held = next == null && t.go.blank && !t.go.asset ? Engine.Objects().FirstOrDefault(g => g.name == part && g.transform._parent != null && g.transform._parent.go.holder) : null;
+                if (held != null) { held.transform.SetParentRaw(t); next = held.transform; }
                 if (next == null)
                 {
                     GameObject made = new GameObject(part, go.asset) { blank = true };

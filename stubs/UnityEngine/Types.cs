@@ -33,7 +33,8 @@ namespace UnityEngine
             float m = d.magnitude;
             return m <= maxDelta || m == 0f ? target : current + d / m * maxDelta;
         }
-        public override string ToString() { return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ", " + z.ToString("F1") + ")"; }
+        // As Unity's Mono runtime printed it: a value that rounds to zero shows as 0.0, not -0.0.
+        public override string ToString() { return ("(" + x.ToString("F1") + ", " + y.ToString("F1") + ", " + z.ToString("F1") + ")").Replace("-0.0,", "0.0,").Replace("-0.0)", "0.0)"); }
     }
 
     public struct Vector2

@@ -1,0 +1,187 @@
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// Issue 11: the language choice, both main menus, settings, reset, tutorial, rate prompt and version
+/// choice, driven by taps as the start program gives them.
+/// </summary>
+public class MenuTests
+{
+    /// <summary>The settings panel's buttons, each with the ConfigBot the panel holds (all start as it opens).</summary>
+    static readonly string[] BotonesConfig = { "SonidoSi", "EfectosSi", "IdiomaMas", "IdiomaMenos", "BotGrabar", "BotCancel", "IdiomaTex" };
+
+    /// <summary>Opens the newer menu's settings panel with its buttons, and waits out the camera.</summary>
+    static void AbrirConfig()
+    {
+        Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
+        foreach (string boton in BotonesConfig) Program.Scene("Configuration/" + boton, "ConfigBot", null);
+        Engine.RunFrames(1);
+    }
+
+    static float CamaraX { get { return JuegoManager.camara1.transform.position.x; } }
+
+    [Fact]
+    public void ALanguageButtonSetsItsLanguageAndOpensTheStarterPetsButNotWhileTheCameraMoves()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Juego.Tocar("Idiomas/es", "BotonIdioma", null, 1);
+            Assert.Equal("en", PlayerPrefs.GetString("LenguageType"));
+            Engine.RunFrames(5);
+            Juego.Tocar("Idiomas/es", "BotonIdioma");
+            Assert.Equal("es", PlayerPrefs.GetString("LenguageType"));
+            Assert.Contains("[FondoMenuV2/ModosJuego/JugarAventuraText] Aventura", Juego.Pantalla);
+            Assert.Equal("SelectPet", JuegoManager.Pantalla);
+            Assert.Equal(JuegoManager.Choose_Pet_Position.x, CamaraX);
+            Engine.RunFrames(5);
+            Juego.Tocar("Idiomas/de", "BotonIdioma");
+            Assert.Equal("de", PlayerPrefs.GetString("LenguageType"));
+            Assert.Contains("[FondoMenuV2/ModosJuego/JugarAventuraText] Abenteuer", Juego.Pantalla);
+        });
+    }
+
+    [Fact]
+    public void SettingsSaveTheTogglesAndTheLanguageAndCancelRestoresThem()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Engine.RunFrames(5);
+            AbrirConfig();
+            Assert.Contains("[Configuration/Txt_SONIDO] " + IdiomaManager.GetText("TxtSonidos"), Juego.Pantalla);
+            Assert.Equal(JuegoManager.Configuration_Position.x, CamaraX);
+            Juego.Tocar("Configuration/SonidoSi");
+            Juego.Tocar("Configuration/EfectosSi");
+            // The arrows play the flag's clip, whose event steps the language on the flag's ConfigBot.
+            Juego.Tocar("Configuration/IdiomaMenos");
+            GameObject.Find("Configuration/IdiomaTex").SendMessage("MinusIdioma");
+            Juego.Limpiar();
+            Juego.Tocar("Configuration/BotGrabar");
+            Assert.Equal(1, PlayerPrefs.GetInt("Sonidos"));
+            Assert.Equal(1, PlayerPrefs.GetInt("Efectos"));
+            Assert.Equal("es", PlayerPrefs.GetString("LenguageType"));
+            Assert.Contains("[FondoMenuV2/ModosJuego/JugarAventuraText] Aventura", Juego.Pantalla);
+            Assert.Equal(JuegoManager.Menu_Position.x, CamaraX);
+
+            Engine.RunFrames(5);
+            Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
+            Juego.Tocar("Configuration/SonidoSi");
+            Juego.Tocar("Configuration/BotCancel");
+            Juego.Tocar("Configuration/BotGrabar", null, null, 35);
+            Assert.Equal(1, PlayerPrefs.GetInt("Sonidos"));
+        });
+    }
+
+    [Fact]
+    public void TheLanguageArrowsWrapAroundAndTheButtonsActOnlyOnTheSettingsScreen()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar(SystemLanguage.Spanish);
+            Engine.RunFrames(5);
+            AbrirConfig();
+            GameObject flag = GameObject.Find("Configuration/IdiomaTex");
+            flag.SendMessage("MinusIdioma");
+            Assert.Equal("de", flag.transform.parent.GetComponent<Config>().Idioma);
+            flag.SendMessage("MoreIdioma");
+            flag.SendMessage("MoreIdioma");
+            Assert.Equal("en", flag.transform.parent.GetComponent<Config>().Idioma);
+            Juego.Tocar("FondoMenuV2/Hospital", "BotonesMenu");
+            Juego.Tocar("Configuration/SonidoSi");
+            Assert.True(flag.transform.parent.GetComponent<Config>().SonidoActivo);
+        });
+    }
+
+    [Fact]
+    public void ResetClearsTheSaveKeepsTheDiamondsAndStartsTheNewPlayerAndTutorialAgain()
+    {
+        Sandbox.Run(static () =>
+        {
+            PlayerPrefs.SetString("LenguageType", "en");
+            PlayerPrefs.SetString("MascotasTerapets", "0,50,0,0,0,0##0");
+            PlayerPrefs.SetInt("TutorialLeido", 1);
+            PlayerPrefs.SetInt("Sonidos", 1);
+            Juego.Arrancar();
+            Engine.RunFrames(5);
+            Juego.Tocar("ReiniciarMenu/Reiniciar", "BotonReinicio");
+            Assert.Equal(1.135017f, GameObject.Find("ReiniciarMenu").transform.position.y);
+            Juego.Tocar("ReiniciarMenu/NoReinicio", "BotonReinicio");
+            Assert.Equal(12f, GameObject.Find("ReiniciarMenu").transform.position.y);
+            Assert.Equal(50, UsersManager.Player.Fichas);
+            Juego.Limpiar();
+            Juego.Tocar("ReiniciarMenu/SiReinicio", "BotonReinicio");
+            Assert.False(PlayerPrefs.HasKey("MascotasTerapets"));
+            Assert.False(PlayerPrefs.HasKey("Sonidos"));
+            Assert.False(PlayerPrefs.HasKey("TutorialLeido"));
+            Assert.Contains("TituloTutorial_Black2] " + IdiomaManager.GetText("TituloTuto_0"), Juego.Pantalla);
+            Assert.Contains("[AlertasFacebook(Clone)/AlertaFb/Texto] ", Juego.Pantalla);
+            Assert.Equal(JuegoManager.Customize_Position.x, CamaraX);
+            Engine.RunFrames(5);
+            Juego.Tocar("Idiomas/en", "BotonIdioma");
+            Juego.Tocar("SelPet2", "SeleccionaPet");
+            Juego.Tocar("AlertasSeguroSelPet(Clone)/AlertRect/HitHistoriaBtnAceptar", "AceptarPet");
+            Assert.Contains("[HubDiamDats] 50", Juego.Pantalla);
+            Assert.StartsWith("0,50,", PlayerPrefs.GetString("MascotasTerapets"));
+        });
+    }
+
+    [Fact]
+    public void TheTutorialPagesToItsEndAndIsThenRead()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Assert.Contains("[DialogoTutorial/CuadroTextos/TituloTutorial_Black2] " + IdiomaManager.GetText("TituloTuto_0"), Juego.Pantalla);
+            Engine.RunFrames(5);
+            for (int page = 1; page <= 17; page++)
+            {
+                Juego.Limpiar();
+                Juego.Tocar("DialogoTutorial/CuadroTextos/BtnNext", "Button", "BtnTutorial");
+                Assert.Contains("TituloTutorial_Black2] " + IdiomaManager.GetText("TituloTuto_" + page), Juego.Pantalla);
+            }
+            Assert.False(PlayerPrefs.HasKey("TutorialLeido"));
+            Juego.Tocar("DialogoTutorial/CuadroTextos/BtnNext", "Button", "BtnTutorial");
+            Assert.Equal(1, PlayerPrefs.GetInt("TutorialLeido"));
+        });
+    }
+
+    [Fact]
+    public void SkippingJumpsToTheBattlePagesThenEndsAndAReadTutorialDoesNotStart()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Engine.RunFrames(5);
+            Juego.Tocar("DialogoTutorial/CuadroTextos/BtnNext", "Button", "BtnTutorial");
+            Juego.Limpiar();
+            Juego.Tocar("DialogoTutorial/CuadroTextos/BtnSkip", "Button", "SkipTuto");
+            Assert.Contains("TituloTutorial_Black2] " + IdiomaManager.GetText("TituloTuto_9"), Juego.Pantalla);
+            Juego.Tocar("DialogoTutorial/CuadroTextos/BtnSkip", "Button", "SkipTuto");
+            Assert.Equal(1, PlayerPrefs.GetInt("TutorialLeido"));
+        });
+        Sandbox.Run(static () =>
+        {
+            PlayerPrefs.SetInt("TutorialLeido", 1);
+            Juego.Arrancar();
+            Assert.DoesNotContain("TituloTutorial_Black2]", Juego.Pantalla);
+        });
+    }
+
+    [Fact]
+    public void TheVersionButtonsStoreTheirVersionAndAnotherNameNone()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Juego.Tocar("Versiones/Version1", "AddVersion");
+            Assert.Equal(1, PlayerPrefs.GetInt("Terapets2Version"));
+            Assert.Equal(1, VersionManager.Version);
+            Juego.Tocar("Versiones/Version2", "AddVersion");
+            Assert.Equal(1, PlayerPrefs.GetInt("Terapets2Version"));
+            Juego.Tocar("Versiones/Version0", "AddVersion");
+            Assert.Equal(0, PlayerPrefs.GetInt("Terapets2Version"));
+            Assert.Equal(0, VersionManager.Version);
+        });
+    }
+}
