@@ -20,6 +20,73 @@ public class MenuTests
 
     static float CamaraX { get { return JuegoManager.camara1.transform.position.x; } }
 
+    /// <summary>A tap on a menu entry or back arrow, a second and a little more (a camera move takes 32 frames); then its screen and camera.</summary>
+    static void Ir(string path, string script, string tag, string pantalla, float camaraX)
+    {
+        Juego.Tocar(path, script, tag, 35);
+        Assert.Equal(pantalla, JuegoManager.Pantalla);
+        Assert.Equal(camaraX, CamaraX);
+    }
+
+    /// <summary>A player with one pet, saved, at the menu.</summary>
+    static void ArrancarConPartida()
+    {
+        PlayerPrefs.SetString("LenguageType", "en");
+        PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0##0");
+        PlayerPrefs.SetInt("TutorialLeido", 1);
+        Juego.Arrancar();
+        Engine.RunFrames(5);
+    }
+
+    [Fact]
+    public void EachEntryOfTheOlderMenuReachesItsScreenAndTheBackArrowsReturn()
+    {
+        Sandbox.Run(static () =>
+        {
+            ArrancarConPartida();
+            Ir("FondoMenu/Hospital", "Button", "Hospital", "Hospital", JuegoManager.Hospital_Position.x);
+            Assert.Contains("[PantallaHospital/TituloHospital] " + IdiomaManager.GetText("TituloTuto_4"), Juego.Pantalla);
+            Ir("PantallaHospital/ArrowBack", "Button", "ArrowBackHospital", "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenu/Shop", "Button", "Shop", "Tienda", JuegoManager.Tienda_Position.x);
+            Assert.Contains("[FondoTienda/Botones/Ataque_Txt] ", Juego.Pantalla);
+            Ir("FondoTienda/ArrowBack", "Button", "ArrowBackShop", "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenu/Vip/Vip_base", "Button", "Vip", "Biblioteca", JuegoManager.Biblioteca_Position.x);
+            Assert.Contains("[FondoBiblio/MascotasLibreria/TusPets] ", Juego.Pantalla);
+            Ir("FondoBiblio/ArrowBack", "Button", "ArrowBackBiblio", "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenu/Config/Config_Base", "Button", "Config", "Configuracion", JuegoManager.Configuration_Position.x);
+            Ir("FondoMenu/Bag", "Button", "Bag", "Mochila", JuegoManager.Mochila_Position.x);
+            Ir("FondoMenu/Equip", "Button", "Equip", "Equip", JuegoManager.Equipo_Position.x);
+            Ir("FondoMenu/Costumizes", "Button", "Costumizes", "Costumize", JuegoManager.Customize_Position.x);
+            Assert.Contains("[Customize/TusMonedas/DiamantesMercado] 32", Juego.Pantalla);
+            Juego.Tocar("FondoMenu/Foro", "Button", "Foro");
+            Assert.Contains("open http://www.peltadex.example/forum/?lang=en", Juego.Pantalla);
+        });
+    }
+
+    [Fact]
+    public void EachEntryOfTheNewerMenuReachesItsScreenAndTheBackArrowsReturn()
+    {
+        Sandbox.Run(static () =>
+        {
+            ArrancarConPartida();
+            Ir("FondoMenuV2/ModosJuego/JugarMultiPlayer", "BotonesMenu", null, "MultiPlayer", Configuration.MenuMultiPlayer_Position.x);
+            Assert.Contains("[FondoMenuMultiPlayer/NumeroVictoriasMultiPlayer] ", Juego.Pantalla);
+            Ir("FondoMenuMultiPlayer/VolverMultiplayer", "BotonesMenu", null, "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/Hospital", "BotonesMenu", null, "Hospital", JuegoManager.Hospital_Position.x);
+            Assert.Contains("[PantallaHospital/CurarTodosAhora] " + IdiomaManager.GetText("CurarYa"), Juego.Pantalla);
+            Ir("PantallaHospital/ArrowBack", "Button", "ArrowBackHospital", "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/Libreria", "BotonesMenu", null, "Biblioteca", JuegoManager.Biblioteca_Position.x);
+            Ir("FondoMenuV2/Config", "BotonesMenu", null, "Configuracion", JuegoManager.Configuration_Position.x);
+            Assert.Contains("[Configuration/Txt_IDIOMA] " + IdiomaManager.GetText("TxtIdioma"), Juego.Pantalla);
+            Ir("FondoMenuV2/Customizacion", "BotonesMenu", null, "Costumize", JuegoManager.Customize_Position.x);
+            Ir("FondoMenuV2/EquipoBotonMenu", "BotonesMenu", null, "Equip", JuegoManager.Equipo_Position.x);
+            foreach (string link in new[] { "Facebook", "Twitter", "Mail", "MoreGames", "Forum" })
+                Juego.Tocar("FondoMenuV2/" + link, "BotonesMenu");
+            Assert.Contains("open " + Configuration.UrlFacebookBelmeRio, Juego.Pantalla);
+            Assert.Contains("open " + Configuration.UrlForum, Juego.Pantalla);
+        });
+    }
+
     [Fact]
     public void ALanguageButtonSetsItsLanguageAndOpensTheStarterPetsButNotWhileTheCameraMoves()
     {
