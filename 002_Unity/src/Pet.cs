@@ -595,6 +595,8 @@ public class Pet
 			this.evo_vel = copia.evo_vel;
 			this.evolution_to = copia.evolution_to;
 			this.evolution_level = copia.evolution_level;
+			this.evolution_object = copia.evolution_object;
+			this.attackstotales = copia.attackstotales;
 			this.ColorCazado = copia.ColorCazado;
 			this.Colores = copia.Colores;
 			
@@ -643,6 +645,8 @@ public class Pet
 			copia.evo_vel = mnext.evo_vel;
 			copia.evolution_to = mnext.evolution_to;
 			copia.evolution_level = mnext.evolution_level;
+			copia.evolution_object = mnext.evolution_object;
+			copia.attackstotales = mnext.attackstotales;
 			copia.genPS = this.genPS;
 			copia.genAT = this.genAT;
 			copia.genDF = this.genDF;

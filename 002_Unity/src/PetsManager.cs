@@ -3,18 +3,34 @@ using UnityEngine;
 public partial class PetsManager {
 
 	/// <summary>
-	/// Species catalogue indexed by species id, up to 350 (the highest id the zone tables spawn);
-	/// slot 0 and ids without a species hold a blank pet (id_pet 0).
+	/// Species catalogue indexed by species id, 1 to 350 (the highest id the zone tables spawn);
+	/// slot 0 holds a blank pet (id_pet 0).
 	/// </summary>
 	public static pet[] Pets = new pet[351];
 
 	/// <summary>
-	/// Fills the catalogue at start-up (JuegoManager.estar), before any pet is looked up. The
-	/// species rows (Pets[id] = new pet(id, Name, type1, type2, PS_def, ...)) are not in this tree.
+	/// Fills the catalogue at start-up (JuegoManager.estar), after AttacksManager.loadataques and
+	/// before any pet is looked up, from the rows in Especies (PetsEspecies.cs).
 	/// </summary>
 	public static void loadmascotas(){
 		for(int i=0;i<Pets.Length;i++){
 			Pets[i] = new pet();
+		}
+		foreach(string fila in Especies.Split("#"[0])){
+			string[] c = fila.Split(","[0]);
+			// Fields 2 to 14 are numbers; field 1 is the name.
+			int[] v = new int[15];
+			for(int i=2;i<v.Length;i++){
+				v[i]=int.Parse(c[i]);
+			}
+			int id = int.Parse(c[0]);
+			pet especie = new pet(id, c[1], v[2], v[3], v[4], v[5], v[6], v[7], v[8], v[9], v[10], v[11], v[12], v[13], v[14]);
+			for(int k=v.Length;k<c.Length;k++){
+				string[] a = c[k].Split(":"[0]);
+				especie.attackstotales[k-v.Length] = AttacksManager.DameAtaqueLevel(int.Parse(a[0]), int.Parse(a[1]));
+			}
+			especie.OrdenarAtakesTotates();
+			Pets[id] = especie;
 		}
 	}
 
