@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -14,5 +16,32 @@ public class StartTests
             Assert.Contains("[AlertasFacebook(Clone)/AlertaFb/Texto] " + IdiomaManager.GetText("ConsigueAcceso").Substring(0, 20), Juego.Pantalla);
             Assert.Contains("[HubDiamDats] 0", Juego.Pantalla);
         });
+    }
+
+    [Fact]
+    public void ASecondStartWithTheSamePrefsFileContinuesThePlayer()
+    {
+        string prefs = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".json");
+        AppDomain.CurrentDomain.SetData("StartTests.prefs", prefs);
+        Sandbox.Run(static () =>
+        {
+            PlayerPrefs.UseFile((string)AppDomain.CurrentDomain.GetData("StartTests.prefs"));
+            Juego.Arrancar();
+            Juego.Tocar("FirstPet_5", "ShowMore_MinusPets");
+            Assert.Contains("[HubDiamDats] " + JuegoManager.FichasAlEmpezar, Juego.Pantalla);
+            UsersManager.Player.victorias = 4;
+            UsersManager.Player.combates = 7;
+            UsersManager.Player.dinero = 120;
+            UsersManager.guardaPlayerGamePref();
+        });
+        Sandbox.Run(static () =>
+        {
+            PlayerPrefs.UseFile((string)AppDomain.CurrentDomain.GetData("StartTests.prefs"));
+            Juego.Arrancar();
+            Assert.Equal(5, UsersManager.Player.Pets[0].id_pet);
+            foreach (string hud in new[] { "[HubVicDats] 4", "[HubComDats] 7", "[HubTerDats] 120", "[HubDiamDats] " + JuegoManager.FichasAlEmpezar })
+                Assert.Contains(hud, Juego.Pantalla);
+        });
+        File.Delete(prefs);
     }
 }
