@@ -28,11 +28,14 @@ public class MenuTests
         Assert.Equal(camaraX, CamaraX);
     }
 
-    /// <summary>A player with one pet, saved, at the menu.</summary>
-    static void ArrancarConPartida()
+    /// <summary>The first pet as a new player's pick saves it, with that health.</summary>
+    static string Partida(int salud) { return "0,32,0,0,0,0##1#1,3,57," + salud + ",16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,69:25:1,70:25:3,0:0:0,0:0:0,0:0:0"; }
+
+    /// <summary>A player with one pet (at that health), saved, at the menu.</summary>
+    static void ArrancarConPartida(int salud = 16)
     {
         PlayerPrefs.SetString("LenguageType", "en");
-        PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0##0");
+        PlayerPrefs.SetString("MascotasTerapets", Partida(salud));
         PlayerPrefs.SetInt("TutorialLeido", 1);
         Juego.Arrancar();
         Engine.RunFrames(5);
@@ -84,6 +87,26 @@ public class MenuTests
                 Juego.Tocar("FondoMenuV2/" + link, "BotonesMenu");
             Assert.Contains("open " + Configuration.UrlFacebookBelmeRio, Juego.Pantalla);
             Assert.Contains("open " + Configuration.UrlForum, Juego.Pantalla);
+        });
+    }
+
+    [Fact]
+    public void WithNoLivingPetTheAdventureAndFightEntriesOpenTheHospitalInstead()
+    {
+        Sandbox.Run(static () =>
+        {
+            ArrancarConPartida(0);
+            Ir("FondoMenu/Adventure", "Button", "Adventure", "Hospital", JuegoManager.Hospital_Position.x);
+            Ir("PantallaHospital/ArrowBack", "Button", "ArrowBackHospital", "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenu/Colliseum", "Button", "Colliseum", "Hospital", JuegoManager.Hospital_Position.x);
+            Ir("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu", null, "Hospital", JuegoManager.Hospital_Position.x);
+            Ir("FondoMenuMultiPlayer/BotonMonedas", "BotonesMenu", null, "Hospital", JuegoManager.Hospital_Position.x);
+            Assert.Contains("[PS_Pet1] 0/16", Juego.Pantalla);
+        });
+        Sandbox.Run(static () =>
+        {
+            ArrancarConPartida();
+            Ir("FondoMenu/Colliseum", "Button", "Colliseum", "", JuegoManager.Menu_Position.x);
         });
     }
 
