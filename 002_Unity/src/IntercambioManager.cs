@@ -16,16 +16,10 @@ public class IntercambioManager : MonoBehaviour {
 	public static int MaxTotalSelec = 2;
 
 	/// <summary>
-	/// The picked pets' places in the team, in the order they were picked.
-	/// </summary>
-	public static int[] Seleccionados = new int[MaxTotalSelec];
-
-	/// <summary>
-	/// Records the pick numbered TotalSelec (PastInter has already counted it) and shows the pet's
-	/// face in that pick's slot.
+	/// Shows the face of the pet at PosPet in the slot of the pick numbered TotalSelec (PastInter
+	/// has already counted it).
 	/// </summary>
 	public static void Seleccion (int PosPet) {
-		Seleccionados [TotalSelec - 1] = PosPet;
 		pet MiPet = UsersManager.Player.Pets [PosPet];
 		GameObject Cara = GameObject.Find ("Intercambio/Seleccion" + TotalSelec);
 		Cara.renderer.material.mainTexture = Resources.Load ("Caras/" + MiPet.id_pet) as Texture2D;
