@@ -40,4 +40,31 @@ public class AlertTests
             Assert.Contains(",5,0,20,20,", PlayerPrefs.GetString("MascotasTerapets"));
         });
     }
+
+    [Fact]
+    public void ALevelUpOffersTheAttackThePetLearnsAndLearningItSpendsNothingElse()
+    {
+        Sandbox.Run(static () =>
+        {
+            // Funu (species 1) learns attack 79 at level 6; item 23 raises a level.
+            Partida.Guardar(0, 0, "7:2,23:1", "1", Partida.Pet(1, 5, 20, 20));
+            Juego.Arrancar();
+            Engine.RunFrames(30);
+            Juego.Tocar("EquipoBotonMenu", "BotonesMenu");
+            Juego.Tocar("Equipo/BaseInfoPet/InfoPet1", "InfoVerFicha");
+            GameObject.Find("UsarObjeto").GetComponent<Button>().Buttons = 1; // the scene's value: the card's "use object" button
+            Juego.Tocar("UsarObjeto", "Button", "EquipMochila");
+            Juego.Tocar("ScrollBag/Usar");
+            Juego.Limpiar();
+            Juego.Tocar("AlertasUsar(Clone)/AlertRect/HubBotFonCoint");
+            Assert.Contains("[AlertNewLevel(Clone)/Alert/Titulo] " + IdiomaManager.GetText("NuevoNivel") + "6", Juego.Pantalla);
+            Assert.Contains("[NewAttack(Clone)1/Alert/Txt_NewAttack] " + IdiomaManager.GetText("ATTACK79") + " (", Juego.Pantalla);
+            Assert.Contains("[NewAttack(Clone)1/Alert/Txt_Attack3] " + IdiomaManager.GetText("Vacio"), Juego.Pantalla);
+            Assert.StartsWith("0,0,0,0,0,0#7:2#1#1,6,", PlayerPrefs.GetString("MascotasTerapets"));
+            Juego.Tocar("NewAttack(Clone)1/Alert/Txt_Attack3");
+            Assert.Equal(79, UsersManager.Player.Pets[0].attacks[2].id);
+            Assert.Contains("#7:2#", PlayerPrefs.GetString("MascotasTerapets"));
+            Assert.Contains(",0:0:0,79:", PlayerPrefs.GetString("MascotasTerapets"));
+        });
+    }
 }

@@ -54,4 +54,33 @@ public class ManagersTests
             Assert.Equal(0f, lista.localPosition.y);
         });
     }
+
+    [Fact]
+    public void TheLibraryShowsPageByPageTheSeenPetsInColourAndTheOthersDark()
+    {
+        Sandbox.Run(static () =>
+        {
+            Partida.Guardar(0, 0, "", "1,14", Partida.Pet(1, 5, 20, 20), Partida.Pet(14, 5, 20, 20));
+            Juego.Arrancar();
+            Juego.Tocar("Libreria", "BotonesMenu", frames: 90);
+            Transform libro = GameObject.Find("FondoBiblio/MascotasLibreria").transform;
+            Assert.Contains("[FondoBiblio/MascotasLibreria/TusPets] " + IdiomaManager.GetText("PetsLibreria").Replace("#NumberPet#", "2").Replace("#TotalPet#", "350"), Juego.Pantalla);
+            Assert.Contains("[FondoBiblio/MascotasLibreria/Pos1/NamePet] 1. Funu", Juego.Pantalla);
+            Assert.Equal(1f, libro.Find("Pos1").renderer.material.color.r);
+            Assert.Equal(0f, libro.Find("Pos2").renderer.material.color.r);
+            Juego.Limpiar();
+            // The arrow starts the page turn; the turn's animation event loads the next page.
+            Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMasPets", "Button", "MostrarMasPets");
+            Assert.Contains("[FondoBiblio/MascotasLibreria/Pos1/NamePet] " + System.Environment.NewLine, Juego.Pantalla);
+            GameObject.Find("FondoBiblio").SendMessage("CargarPaginaPosterior");
+            Assert.Contains("[FondoBiblio/MascotasLibreria/Pos2/NamePet] 14. Muzix", Juego.Pantalla);
+            Assert.Equal(0f, libro.Find("Pos1").renderer.material.color.r);
+            Assert.Equal(1f, libro.Find("Pos2").renderer.material.color.r);
+            Juego.Limpiar();
+            Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMenosPets", "Button", "MostrarMenosPets", 90);
+            GameObject.Find("FondoBiblio").SendMessage("CargarPaginaAnterior");
+            Assert.Contains("[FondoBiblio/MascotasLibreria/Pos1/NamePet] 1. Funu", Juego.Pantalla);
+            Assert.Equal(1f, libro.Find("Pos1").renderer.material.color.r);
+        });
+    }
 }

@@ -43,15 +43,18 @@ public class BiblioManager : MonoBehaviour {
 
 	/// <summary>
 	/// Fills the library part of the card of the team pet at PosPet (EquipManager.infopet fills the
-	/// rest): its number and name in the library and the item it holds. Habilitar switches the
-	/// card's buttons on (off when an alert comes over it); DesdeEquip tells where the card was
-	/// opened from. An empty slot leaves the card as it is.
+	/// rest): its number and name in the library and the item it holds; that pet is the one the
+	/// card's item buttons act on (Button.ObjInUse, and Button.TieneObjeto when it holds one).
+	/// Habilitar switches the card's buttons on (off when an alert comes over it); DesdeEquip tells
+	/// where the card was opened from. An empty slot leaves the card as it is.
 	/// </summary>
 	public static void PetInfoIndividual (int PosPet, bool Habilitar, bool DesdeEquip) {
 		EntraDesdeEquip = DesdeEquip;
 		ActivarBotones (Habilitar);
 		pet MiPet = EquipManager.misPets [PosPet];
 		if (MiPet != null && MiPet.id_pet != 0) {
+			Button.ObjInUse = PosPet;
+			Button.TieneObjeto = MiPet.ObjetoPet.Id != 0;
 			GameObject Ficha = GameObject.Find ("infoFicha");
 			Ficha.transform.Find ("NumeroPet").GetComponent<TextMesh> ().text = MiPet.id_pet + ". " + MiPet.Name;
 			if (MiPet.ObjetoPet.Id != 0) {

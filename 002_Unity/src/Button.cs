@@ -1389,9 +1389,6 @@ public class Button : MonoBehaviour
 								
 								
 								
-                                // Used up with the static TmpObjectAtt after the attack is learned
-                                // from an item.
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 // Queued panels are repainted only in battle. From equip there are
                                 // no later panels to update.
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
@@ -1494,7 +1491,6 @@ public class Button : MonoBehaviour
 
 
 
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);
@@ -1594,7 +1590,6 @@ public class Button : MonoBehaviour
                                 );
 								
 								
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);
@@ -1688,7 +1683,6 @@ public class Button : MonoBehaviour
                                 );
 								
 								
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);
@@ -2052,7 +2046,6 @@ public class Button : MonoBehaviour
 								
 								
 								
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);

@@ -16,7 +16,7 @@ public class PulsoHuevo : MonoBehaviour {
 			}
 			
 			//Sacamos todas las putas posibilidades del huevo
-			Objeto ObjetoRecibido = ObjectsManager.GetObject(IdObjeto);
+			Objeto ObjetoRecibido = Configuration.Objects[IdObjeto];
 			
 			string Texto = ObjetoRecibido.Caracter1;
 			
