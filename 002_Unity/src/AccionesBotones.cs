@@ -63,21 +63,22 @@ public class AccionesBotones : MonoBehaviour {
 	/// <summary>
 	/// Confirmed on the "are you sure" alert: stores the avatar with the chosen colours for good and
 	/// for the player, and closes the screen. The first customize is free; later ones cost
-	/// JuegoManager.PrecioDiamantesCustomize diamonds, the price MostrarCustomize shows.
+	/// JuegoManager.PrecioDiamantesCustomize diamonds, the price MostrarCustomize shows, and save the
+	/// player (a new player's first, free one saves no game before the first pet is chosen).
 	/// </summary>
 	public static void GuardarCustomize()
 	{
 		if(PlayerPrefs.HasKey("AdventuresOfTerapetsPrimeraVezCustomize"))
 		{
 			UsersManager.Player.Fichas = UsersManager.Player.Fichas - JuegoManager.PrecioDiamantesCustomize;
+			UsersManager.guardaPlayerGamePref();
+			JuegoManager.ActualizarHud();
 		}
 		PlayerPrefs.SetInt("AdventuresOfTerapetsPrimeraVezCustomize", 1);
 		string cadena = PersonajeTemporal;
 		PersonajesManager.GuardarPersonaje(cadena);
 		JuegoManager.Jugadores.CrearPersonajeConCadena(cadena);
 		CadenaAleatoria = false;
-		UsersManager.guardaPlayerGamePref();
-		JuegoManager.ActualizarHud();
 		PersonajesManager.EliminarCustomize();
 	}
 }

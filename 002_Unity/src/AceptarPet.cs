@@ -17,6 +17,7 @@ public class AceptarPet : MonoBehaviour {
 	void OnMouseDown () {
 		if (transform.name == "BtnCancelar") {
 			transform.root.transform.Find ("AlertRect").animation.Play("ExitNewAttack2");
+			SeleccionaPet.AlertaCV = null;
 		} else if (transform.name == "HitHistoriaBtnAceptar") {
 			transform.root.transform.Find ("AlertRect").animation.Play("ExitNewAttack2");
 			Aceptar();

@@ -391,6 +391,8 @@ public class JuegoManager : Behaviour
 		SoundsManager.PlaySound("Fxmp3/TerapetsSongIntro");
 		JuegoManager.TiempoTranscurrido = Time.realtimeSinceStartup - JuegoManager.TiempoTranscurridoInicio;
 		JuegoManager.TiempoTranscurridoInicio = Time.realtimeSinceStartup;
+		// The scene holds the story's manager on Historia1: its Update takes the story's taps.
+		GameObject.Find("Historia1").GetComponent<HistoriaManager>();
 		UsersManager.UserExist();
 		JuegoManager.TiempoTranscurrido = Time.realtimeSinceStartup - JuegoManager.TiempoTranscurridoInicio;
 		JuegoManager.TiempoTranscurridoInicio = Time.realtimeSinceStartup;

@@ -18,6 +18,8 @@ namespace UnityEngine
         static readonly List<KeyValuePair<float, Action>> later = new List<KeyValuePair<float, Action>>();
         static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
         static Type[] gameTypes;
+        /// <summary>Names of objects the game made and destroyed: Find makes no blank for them, as the scene never held them.</summary>
+        internal static readonly HashSet<string> gone = new HashSet<string>();
 
         /// <summary>Where the screen (TextMesh texts, opened links) is printed.</summary>
         public static TextWriter Screen = Console.Out;
@@ -35,6 +37,7 @@ namespace UnityEngine
             running.Clear();
             waits.Clear();
             later.Clear();
+            gone.Clear();
             tapped = null;
             keyDown = null;
             Frame = 0;
@@ -61,7 +64,9 @@ namespace UnityEngine
             GameObject found = Lookup(path);
             if (found != null) return found;
             string[] parts = path.TrimStart('/').Split('/');
-            GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy) ?? new GameObject(parts[0]) { blank = true };
+            GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy);
+            if (root == null && gone.Contains(parts[0])) return null;
+            root = root ?? new GameObject(parts[0]) { blank = true };
             return parts.Length == 1 ? root : root.transform.Find(string.Join("/", parts.Skip(1))).gameObject;
         }
 

@@ -41,7 +41,7 @@ namespace UnityEngine
         {
             if (ReferenceEquals(obj, null) || obj.destroyed) return;
             GameObject go = obj as GameObject;
-            if (go != null) { go.transform.DestroyTree(); return; }
+            if (go != null) { if (!go.blank) Engine.gone.Add(go.name); go.transform.DestroyTree(); return; }
             Component c = obj as Component;
             if (c != null && !(c is Transform)) { c.destroyed = true; if (c.gameObject != null) c.gameObject.components.Remove(c); return; }
             obj.destroyed = true;
@@ -230,7 +230,7 @@ namespace UnityEngine
         {
             get
             {
-                if (_parent == null && go.blank && go.inScene)
+                if (_parent == null && go.blank && !go.holder && go.inScene)
                 {
                     GameObject made = new GameObject(go.name + "Padre") { blank = true, holder = true };
                     SetParentRaw(made.transform);
