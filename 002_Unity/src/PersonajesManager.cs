@@ -634,6 +634,8 @@ public class PersonajesManager : MonoBehaviour {
 		// path "Customize/...". Without the rename, the clone keeps its "(Clone)" name and the
 		// lookups fail.
 		Nueva.transform.name = "Customize";
+		// The prefab holds CrearPersonaje, whose Start builds the avatar shown (PersonajeC) and its views.
+		Nueva.GetComponent<CrearPersonaje>();
 		
 		// These lookups assume only one object named "Customize" is present. EliminarCustomize
 		// destroys it before the screen can be opened again.
