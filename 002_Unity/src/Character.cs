@@ -107,6 +107,8 @@ public class Character : MonoBehaviour
 		GameObjectCharacter = (GameObject)GameObject.Instantiate(Resources.Load("Tiles/Character"), new Vector3(FondoTiles.transform.position.x, FondoTiles.transform.position.y, FondoTiles.transform.position.z), Quaternion.Euler(90f, 180f, 0f));
 		GameObjectCharacter.transform.name = "Character";
 		ObjP = GameObjectCharacter;
+		// The prefab holds CharacterTexture, whose Start loads the avatar's look before the first step.
+		GameObjectCharacter.GetComponent<CharacterTexture>();
 		
 		MoverPersonajeCelda (Xtile2, Ytile2);
 	}

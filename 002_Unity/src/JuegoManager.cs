@@ -405,6 +405,11 @@ public class JuegoManager : Behaviour
 		GameObject gameObject4 = GameObject.Find("HubDiamDats");
 		gameObject4.GetComponent<TextMesh>().text = string.Empty + UsersManager.Player.Fichas;
 		MovimientoTerreno.CrearBotones();
+		// Scripts the scene holds: the adventure's cell grid on FondoTiles, the joystick's manager
+		// and the grass effect.
+		GameObject.Find("FondoTiles").GetComponent<DuplicarTiles>();
+		GameObject.Find("Joystick").GetComponent<BotonesZonaManager>();
+		GameObject.Find("Herb").GetComponent<MovHierb>();
 		JuegoManager.CalcularAfinidades();
 		// Each entry is a '#'-separated record: a kind ("Rival" or "Elemento"), three numeric
 		// fields and a name. Readers split on '#', so the field count has to stay at five.
