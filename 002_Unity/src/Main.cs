@@ -26,8 +26,8 @@ public class Main : MonoBehaviour
         Pantalla = JuegoManager.Pantalla;
         Move = JuegoManager.Move;
         JuegoManager.Update();
-        // Adventure, equip and capture updates are skipped while the camera moves; battle and the
-        // others run even during a move.
+        // Adventure, equip and capture updates are skipped while the camera moves; the others run
+        // even during a move. The battle's update is JuegoManager.Update's, once a frame.
         if (Pantalla == Configuration.IntAventura && !Move) //SEGUN DE QUE PANTALLA ESTE DENTRO PARA LLAMAR AL UPDATE CORRESPONDIENTE 
         {
 
@@ -39,10 +39,6 @@ public class Main : MonoBehaviour
         else if (Pantalla == Configuration.IntCaptura && !Move)
         {
             CaptureManager.Update();
-        }
-        else if (Pantalla == Configuration.IntBatalla)
-        {
-            BattleManager.Update();
         }
         else if(Pantalla==Configuration.IntMenu || Pantalla == Configuration.IntEventos)
         {
