@@ -7,28 +7,31 @@ using Xunit;
 /// <summary>The adventure as the player meets it: a saved game with one pet, the menu's Adventure button, the joystick.</summary>
 public static class Aventura
 {
-    /// <summary>A saved game whose one pet (species 1, level 5, 20 of 20 health) stands at that cell of that map.</summary>
+    /// <summary>The saved position: that cell of that map.</summary>
     public static void Guardada(int mapa, int x, int y)
     {
-        PlayerPrefs.SetString("MascotasTerapets", "100,0,0,0,0,0###1,5,0,20,20,10,10,10,10,10,0,0,0,0,0,0,0,0,0,0,0,0,0,0,0,1,0,0,0:0:0,0:0:0,0:0:0,0:0:0,0:0:0");
         PlayerPrefs.SetInt("Terapets2MapaActual", mapa);
         PlayerPrefs.SetInt("Terapets2CeldaX", x);
         PlayerPrefs.SetInt("Terapets2CeldaY", y);
     }
 
-    /// <summary>Starts the game and taps the menu's Adventure button.</summary>
+    /// <summary>Starts the game, picks the first starter pet as a new player does, and taps the menu's Adventure button.</summary>
     public static void Entrar()
     {
         Juego.Arrancar();
+        UsersManager.Savegamenewuser(1);
         Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
     }
 
-    /// <summary>The joystick: a finger lands on the hero's cell, moves to the next cell that way on the next frame, and lifts.</summary>
-    public static void Mover(int dx, int dy)
+    /// <summary>The joystick: a finger lands on a cell, moves on the next frame to the next cell that way (on the screen's
+    /// 15x10 cells, up is a row less), and lifts; then the hero's step runs (with Random seeded so, when given).</summary>
+    public static void Mover(int dx, int dy, int semilla = -1)
     {
-        Character heroe = AventuraManager.PersonajePlayer;
-        Juego.Tocar("FondoTiles/" + heroe.Ytile + "-" + heroe.Xtile, frames: 1);
-        Juego.Tocar("FondoTiles/" + (heroe.Ytile - dy) + "-" + (heroe.Xtile + dx), frames: 20);
+        int x = AventuraManager.PersonajePlayer.Xtile, y = AventuraManager.PersonajePlayer.Ytile;
+        if (x + dx < 0 || x + dx > 14 || y - dy < 0 || y - dy > 9) { x -= dx; y += dy; }
+        Juego.Tocar("FondoTiles/" + y + "-" + x, frames: 1);
+        if (semilla >= 0) UnityEngine.Random.seed = semilla;
+        Juego.Tocar("FondoTiles/" + (y - dy) + "-" + (x + dx), frames: 20);
     }
 }
 

@@ -1889,6 +1889,8 @@ public class BattleManager {
 				prevdrawscene(1);
 				estado = "seleccionando";
                 viewbattlescene_currentpetimagen.animation.Play("PetMuerto");//ANIMACIÓN MUERTO CURRENT PET
+                // The reward below waits on this flag, which nothing else sets once the faint has played.
+                JuegoManager.AnimacionMuerto = true;
                 estado = "getexperienceenemy";
                 
             }
@@ -1949,6 +1951,7 @@ public class BattleManager {
             // The wait keeps "getexperience" as the next state and blanks the buttons until the
             // animation has had time to finish.
             viewbattlescene_enemyimagen.animation.Play("PetMuerto_Invert");//ANIMACIÓN MALO --> NECESARIA PORQUE VA AL REVÉS Y NECESITA GIRAR
+            JuegoManager.AnimacionMuerto = true;
             wait(2.0f, estado);
         }
         else if ((estado == "getexperienceenemy")&&(JuegoManager.AnimacionMuerto))

@@ -405,11 +405,13 @@ public class JuegoManager : Behaviour
 		GameObject gameObject4 = GameObject.Find("HubDiamDats");
 		gameObject4.GetComponent<TextMesh>().text = string.Empty + UsersManager.Player.Fichas;
 		MovimientoTerreno.CrearBotones();
-		// Scripts the scene holds: the adventure's cell grid on FondoTiles, the joystick's manager
-		// and the grass effect.
+		// Scripts the scene holds: the adventure's cell grid on FondoTiles, the joystick's manager,
+		// the grass effect and the battle's two experience bars.
 		GameObject.Find("FondoTiles").GetComponent<DuplicarTiles>();
 		GameObject.Find("Joystick").GetComponent<BotonesZonaManager>();
 		GameObject.Find("Herb").GetComponent<MovHierb>();
+		GameObject.Find("Batalla/NewExpNueva/AlertExp").GetComponent<Button>();
+		GameObject.Find("Batalla/NewExpEnemy/AlertExp").GetComponent<Button>();
 		JuegoManager.CalcularAfinidades();
 		// Each entry is a '#'-separated record: a kind ("Rival" or "Elemento"), three numeric
 		// fields and a name. Readers split on '#', so the field count has to stay at five.
@@ -683,21 +685,14 @@ public class JuegoManager : Behaviour
 	}
 
 	/// <summary>
-	/// Searches direct children only, not grandchildren. Returns the first child with that exact
-	/// name, or null if none matches.
+	/// Searches direct children only, not grandchildren (Transform.Find with a plain name). Returns
+	/// the first child with that exact name, or null if none matches.
 	/// </summary>
 	public static GameObject FindIndCHildrens(GameObject Objeto, string Nombre)
 	{
 		//Si se pasa un nombre de un objeto, y este tiene un hijo con ese mismo nombre saca ese hijo
-		Transform transform = Objeto.transform;
-		foreach (Transform transform2 in transform)
-		{
-			if (transform2.gameObject.name == Nombre)
-			{
-				return transform2.gameObject;
-			}
-		}
-		return null;
+		Transform hijo = Objeto.transform.Find(Nombre);
+		return hijo != null ? hijo.gameObject : null;
 	}
 
 	/// <summary>

@@ -1,0 +1,72 @@
+using UnityEngine;
+using Xunit;
+
+public class BattleTests
+{
+    /// <summary>Taps the first attack button, then runs the turn until the next choice or the battle's end.</summary>
+    static void Atacar()
+    {
+        Juego.Tocar("viewbattlescene.boton1", "BotonesBatalla", null, 0);
+        for (int i = 0; i < 400 && JuegoManager.Pantalla == "Batalla"; i++)
+        {
+            Engine.RunFrame();
+            if (BattleManager.estado == "luchando") break;
+        }
+    }
+
+    /// <summary>From the grass at 5,3 of the first map, a step west meets a wild pet; the pre-battle pause runs out.</summary>
+    static void BatallaSalvaje()
+    {
+        Aventura.Guardada(1, 5, 3);
+        Aventura.Entrar();
+        Aventura.Mover(-1, 0, 12);
+        Assert.Equal("Batalla", JuegoManager.Pantalla);
+        Engine.RunFrames(70);
+        Assert.Equal("waiting", BattleManager.estado);
+        Engine.RunFrames(30);
+        Assert.Equal("luchando", BattleManager.estado);
+    }
+
+    [Fact]
+    public void AWildBattleWonGivesTheFightingPetExperienceAndIsSaved()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaSalvaje();
+            Pet salvaje = BattleManager.Player2.getCurrentPet();
+            Assert.Contains("[viewbattlescene.Nombre2] " + salvaje.Name, Juego.Pantalla);
+            int exp = UsersManager.Player.Pets[0].exp;
+            UnityEngine.Random.seed = 1;
+            for (int turno = 0; turno < 8 && salvaje.PS > 0; turno++) Atacar();
+            Assert.Equal(0, salvaje.PS);
+            Engine.RunFrames(120);
+            int ganada = UsersManager.Player.Pets[0].exp - exp;
+            Assert.True(ganada > 0);
+            Assert.Contains("[Batalla/NewExpNueva/AlertExp/Texto_0] " + IdiomaManager.GetText("MasExp").Replace("#PetName#", UsersManager.Player.Pets[0].Name).Replace("#exp#", ganada.ToString()), Juego.Pantalla);
+            Juego.Tocar("NewLastAlert(Clone)/LastAlert");
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(exp + ganada, guardado.Pets[0].exp);
+            Assert.Equal(1, guardado.Pets[0].victorias);
+            Assert.Equal(0, guardado.victorias);
+        });
+    }
+
+    [Fact]
+    public void AWildBattleLostSendsThePlayerToTheHospitalAndIsSaved()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaSalvaje();
+            UnityEngine.Random.seed = 0;
+            for (int turno = 0; turno < 12 && JuegoManager.Pantalla == "Batalla"; turno++) Atacar();
+            Assert.Equal("Hospital", JuegoManager.Pantalla);
+            Assert.Contains("[PantallaHospital/TituloHospital] Hospital", Juego.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(0, guardado.Pets[0].PS);
+            Assert.Equal(1, guardado.combates);
+        });
+    }
+}
