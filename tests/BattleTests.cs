@@ -69,4 +69,59 @@ public class BattleTests
             Assert.Equal(1, guardado.combates);
         });
     }
+
+    /// <summary>The capture minigame: each frame, the key of the lane (a, s, d: the Ocarina's) whose note is in the best band.</summary>
+    static void Tocar(bool notas)
+    {
+        for (int i = 0; i < 1500 && JuegoManager.Pantalla == "Captura"; i++)
+        {
+            if (notas)
+                foreach (GameObject g in Engine.Objects())
+                    if (g.name.Length == 5 && g.name.StartsWith("Bola") && "ASD".IndexOf(g.name[4]) >= 0 && g.transform.position.y < -3.4f && g.transform.position.y > -3.8f)
+                    {
+                        Engine.Key(g.name.Substring(4).ToLower());
+                        break;
+                    }
+            Engine.RunFrame();
+        }
+    }
+
+    [Fact]
+    public void AWeakenedWildPetIsCapturedWithTheOcarinaAndSaved()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaSalvaje();
+            Pet salvaje = BattleManager.Player2.getCurrentPet();
+            Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla");
+            Assert.Contains(IdiomaManager.GetTextMulti("NoPuedesEntrarSinNingunaOcarina", 28).Split('\n')[0], Juego.Pantalla);
+            Assert.Equal("Batalla", JuegoManager.Pantalla);
+            UsersManager.Player.AddObject(1);
+            UnityEngine.Random.seed = 1;
+            Atacar();
+            Atacar();
+            Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla", null, 1);
+            Assert.Equal("Captura", JuegoManager.Pantalla);
+            Tocar(true);
+            Assert.Contains("[infoFicha/NumeroPet] " + salvaje.id_pet + ". " + salvaje.Name, Juego.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(salvaje.id_pet, guardado.Pets[1].id_pet);
+        });
+    }
+
+    [Fact]
+    public void AWildPetAtFullHealthEscapesTheCaptureAndAttacks()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaSalvaje();
+            UsersManager.Player.AddObject(1);
+            Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla", null, 1);
+            Tocar(false);
+            Assert.Equal("Batalla", JuegoManager.Pantalla);
+            Assert.Equal("attacknow22", BattleManager.estado);
+            Assert.Equal(0, UsersManager.Player.Pets[1].id_pet);
+        });
+    }
 }

@@ -89,4 +89,18 @@ public class ZonesTests
             Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
         });
     }
+
+    [Fact]
+    public void SteppingOnWildPetGrassStartsABattleWithAPetOfTheZone()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 5, 3);
+            Aventura.Entrar();
+            Aventura.Mover(-1, 0, 12);
+            Assert.Equal("Batalla", JuegoManager.Pantalla);
+            Assert.Contains(BattleManager.Player2.getCurrentPet().id_pet, new[] { 233, 229 });
+            Assert.Equal(new[] { 1, 4, 3 }, new[] { PlayerPrefs.GetInt("Terapets2MapaActual"), PlayerPrefs.GetInt("Terapets2CeldaX"), PlayerPrefs.GetInt("Terapets2CeldaY") });
+        });
+    }
 }

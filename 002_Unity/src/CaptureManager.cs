@@ -1154,6 +1154,8 @@ public class CaptureManager : MonoBehaviour
 		c.transform.Find("BaseUp").animation.Play("Battle_Up");
 		c.transform.Find("Petimg").animation.Play("EntradaPetEnemy");
 		c.transform.Find("PetimgPlayer").animation.Play("EntradaPetPlayer");
+		// The enemy's entry ends by starting the minigame: its animation event calls IniciaCaptura.
+		c.transform.Find("Petimg").SendMessage("IniciaCaptura");
 		
 		
 	}

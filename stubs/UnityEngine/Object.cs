@@ -195,7 +195,7 @@ namespace UnityEngine
         internal bool started, awoken;
 
         public GameObject gameObject { get { return go; } }
-        public Transform transform { get { return go == null ? null : go.transform; } }
+        public Transform transform { get { return ReferenceEquals(go, null) ? null : go.transform; } }
         public string tag { get { return go.tag; } set { go.tag = value; } }
         public override string name { get { return go == null ? base.name : go.name; } set { if (go == null) base.name = value; else go.name = value; } }
 
