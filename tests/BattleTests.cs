@@ -3,6 +3,14 @@ using Xunit;
 
 public class BattleTests
 {
+    /// <summary>The last text the screen showed on that object (up to the line's end).</summary>
+    static string Ultimo(string objeto)
+    {
+        string pantalla = Juego.Pantalla;
+        int i = pantalla.LastIndexOf("[" + objeto + "] ") + objeto.Length + 3;
+        return pantalla.Substring(i, pantalla.IndexOf('\n', i) - i);
+    }
+
     /// <summary>Taps the first attack button, then runs the turn until the next choice or the battle's end.</summary>
     static void Atacar()
     {
@@ -19,6 +27,11 @@ public class BattleTests
     {
         Aventura.Guardada(1, 5, 3);
         Aventura.Entrar();
+        EncuentroSalvaje();
+    }
+
+    static void EncuentroSalvaje()
+    {
         Aventura.Mover(-1, 0, 12);
         Assert.Equal("Batalla", JuegoManager.Pantalla);
         Engine.RunFrames(70);
@@ -122,6 +135,41 @@ public class BattleTests
             Assert.Equal("Batalla", JuegoManager.Pantalla);
             Assert.Equal("attacknow22", BattleManager.estado);
             Assert.Equal(0, UsersManager.Player.Pets[1].id_pet);
+        });
+    }
+
+    [Fact]
+    public void TheBagsCherryHealsAndTheChangeButtonSendsInTheSecondPet()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 5, 3);
+            Juego.Arrancar();
+            UsersManager.Savegamenewuser(1);
+            Pet segundo = PetsManager.DameMascota(5);
+            segundo.SetLevelAndExp(3);
+            segundo.setAttacksPetLevel(3);
+            UsersManager.Player.addPet(segundo);
+            UsersManager.Player.AddObject(13);
+            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+            EncuentroSalvaje();
+            UnityEngine.Random.seed = 1;
+            Atacar();
+            Pet primero = BattleManager.usuario.getCurrentPet();
+            int ps = primero.PS;
+            Juego.Tocar("viewbattlescene.boton7", "BotonesBatalla");
+            Assert.Contains("[BagBattle/BaseObjectsBattle/MisObjetos/Objeto1/Nombre] Cherry", Juego.Pantalla);
+            Assert.True(ps + 30 > primero.TOTAL_PS);
+            Juego.Tocar("BagBattle/BaseObjectsBattle/MisObjetos/Objeto1", "Button", "Alert", 1);
+            Assert.Equal(primero.TOTAL_PS, primero.PS);
+            Assert.Equal(0, UsersManager.Player.Objetos[0].Quantity);
+            for (int i = 0; i < 400 && BattleManager.estado != "luchando"; i++) Engine.RunFrame();
+            Juego.Tocar("Batalla/BtnChangePet", "Button", "BtnChangePet");
+            Assert.Contains("[ChangePetNuevo(Clone)/AlertRect/Pet2] " + segundo.Name + " - " + IdiomaManager.GetText("Nivel") + " 3", Juego.Pantalla);
+            Juego.Tocar("ChangePetNuevo(Clone)/AlertRect/Pet2", frames: 1);
+            Assert.Equal(1, BattleManager.usuario.currentpet);
+            for (int i = 0; i < 400 && BattleManager.estado != "luchando"; i++) Engine.RunFrame();
+            Assert.Equal(IdiomaManager.GetTextMulti("ATTACK" + segundo.attacks[0].id, 11), Ultimo("viewbattlescene.boton1/texto"));
         });
     }
 }

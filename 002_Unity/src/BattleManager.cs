@@ -2552,6 +2552,8 @@ public class BattleManager {
                 bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool + "/Nombre").GetComponent<TextMesh>().text = "" + usuario.Objetos[o].Nombre;
                 bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool).GetComponent<Button>().objeto = usuario.Objetos[o];
                 bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool).GetComponent<Button>().NumObjt = o + 1;
+                // The bag's slots are its Alert buttons of type 8, which use the item.
+                bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool).GetComponent<Button>().AlertsNumber = 8;
                 byelool += 1;
             }
         }

@@ -59,7 +59,7 @@ namespace UnityEngine
         internal static GameObject FindOrMake(string path)
         {
             GameObject found = Lookup(path);
-            if (found != null) return found;
+            if (found != null || path.EndsWith("(Clone)")) return found; // a clone is Instantiate's, never the scene's
             string[] parts = path.TrimStart('/').Split('/');
             GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy) ?? new GameObject(parts[0]) { blank = true };
             return parts.Length == 1 ? root : root.transform.Find(string.Join("/", parts.Skip(1))).gameObject;
