@@ -139,6 +139,30 @@ public class BattleTests
     }
 
     [Fact]
+    public void ATrainerFightWonPaysCoinsAndCountsAVictory()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 10, 2);
+            Aventura.Entrar();
+            Aventura.Mover(0, -1);
+            Assert.Equal("fight", BattleManager.tipozona);
+            Engine.RunFrames(100);
+            UnityEngine.Random.seed = 1;
+            for (int turno = 0; turno < 8 && BattleManager.Player2.getPetNumberVivos() > 0; turno++) Atacar();
+            Engine.RunFrames(30);
+            Assert.Equal(IdiomaManager.GetText("AlertDinero").Replace("#Dinero#", "5"), Ultimo("NewDinero(Clone)/AlertMoney/Texto_0"));
+            Juego.Tocar("NewDinero(Clone)/AlertMoney", frames: 120);
+            Juego.Tocar("NewLastAlert(Clone)/LastAlert");
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(new[] { 5, 1, 1 }, new[] { guardado.dinero, guardado.victorias, guardado.combates });
+            Assert.False(AventuraManager.MiMapa.Tiles[10, 4].Activo);
+        });
+    }
+
+    [Fact]
     public void TheBagsCherryHealsAndTheChangeButtonSendsInTheSecondPet()
     {
         Sandbox.Run(static () =>
@@ -170,6 +194,55 @@ public class BattleTests
             Assert.Equal(1, BattleManager.usuario.currentpet);
             for (int i = 0; i < 400 && BattleManager.estado != "luchando"; i++) Engine.RunFrame();
             Assert.Equal(IdiomaManager.GetTextMulti("ATTACK" + segundo.attacks[0].id, 11), Ultimo("viewbattlescene.boton1/texto"));
+        });
+    }
+}
+
+public class AdventureTests
+{
+    [Fact]
+    public void WithoutALivePetTheAdventureButtonOpensTheHospital()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+            Assert.Equal("Hospital", JuegoManager.Pantalla);
+            Assert.Contains("[PantallaHospital/TituloHospital] Hospital", Juego.Pantalla);
+        });
+    }
+
+    [Fact]
+    public void TheDoorPastTheBeatenBossLeadsToTeraSchoolAndThePositionIsSaved()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 14, 5);
+            PlayerPrefs.SetString("AdventureOfTerapetsFinales", "1,13,5");
+            Aventura.Entrar();
+            Juego.Limpiar();
+            Aventura.Mover(1, 0);
+            Assert.Contains("[MiIdMap] 9", Juego.Pantalla);
+            Assert.Contains("new Zone", Juego.Pantalla);
+            Assert.Equal(1, AventuraManager.ZonaActual);
+            Assert.Equal(new[] { 9, 0, 5 }, new[] { PlayerPrefs.GetInt("Terapets2MapaActual"), PlayerPrefs.GetInt("Terapets2CeldaX"), PlayerPrefs.GetInt("Terapets2CeldaY") });
+        });
+    }
+
+    [Fact]
+    public void TheMapsItemIsPickedUpOnce()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 11, 8);
+            Aventura.Entrar();
+            Aventura.Mover(1, 0);
+            Objeto cogido = UsersManager.Player.Objetos[0];
+            Assert.Contains(cogido.Id.ToString(), ZonesManager.getZonaWithID(30).ObjetosZona.Split(','));
+            Assert.Equal("1,12,8", PlayerPrefs.GetString("AdventureOfTerapetsFinales"));
+            Aventura.Mover(-1, 0);
+            Aventura.Mover(1, 0);
+            Assert.Equal(1, cogido.Quantity);
         });
     }
 }
