@@ -163,6 +163,31 @@ public class BattleTests
     }
 
     [Fact]
+    public void AWinThatReachesTheEvolutionLevelShowsTheLevelAndEvolvesThePet()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 5, 3);
+            Aventura.Entrar();
+            Pet mascota = UsersManager.Player.Pets[0];
+            int especie = mascota.evolution_to;
+            mascota.SetLevelAndExp(mascota.evolution_level - 1);
+            mascota.exp = mascota.getExpLevel(mascota.level + 1) - 1;
+            EncuentroSalvaje();
+            UnityEngine.Random.seed = 1;
+            for (int turno = 0; turno < 8 && BattleManager.Player2.getPetNumberVivos() > 0; turno++) Atacar();
+            Engine.RunFrames(150);
+            Assert.Equal(IdiomaManager.GetText("NuevoNivel") + mascota.level, Ultimo("NewLevelNueva(Clone)/AlertNivel/Texto_Level"));
+            Juego.Tocar("NewEvolutionNueva(Clone)/Alert/BtnEvolucionar", frames: 90);
+            Juego.Tocar("NewLastAlert(Clone)/LastAlert");
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(especie, guardado.Pets[0].id_pet);
+        });
+    }
+
+    [Fact]
     public void TheBagsCherryHealsAndTheChangeButtonSendsInTheSecondPet()
     {
         Sandbox.Run(static () =>

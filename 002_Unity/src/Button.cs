@@ -1761,6 +1761,8 @@ public class Button : MonoBehaviour
                                 SoundsManager.PlayEffect("Fxmp3/Evolucionar");
 
                                 NewAttack = false;
+                                // The evolution's animation ends with the event that passes the panel.
+                                PasarAlertExpEvo();
                             }
 
 

@@ -201,6 +201,8 @@ public class MiPanel : MonoBehaviour {
         BattleManager.PintarNivel(this.TipeUser, this.MyLevel);
         gameObject.animation.Play("EnterNewLevel");
         ActiveAnimation = false;
+        // The enter animation ends with the event that passes the panel.
+        ExitPanelLevel();
     }
 
     //
