@@ -188,6 +188,31 @@ public class BattleTests
     }
 
     [Fact]
+    public void TheZoneBossAfterItsStoryIsBeatenAndLeavesTheWayToTheDoorOpen()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 12, 5);
+            Aventura.Entrar();
+            Aventura.Mover(1, 0);
+            Assert.Equal("Historia", JuegoManager.Pantalla);
+            for (int i = 0; i < 12 && JuegoManager.Pantalla == "Historia"; i++) Juego.Tocar("HitHistoria", "HistoriaManager");
+            Assert.True(BattleManager.MaloUltimaZonaActivado);
+            Engine.RunFrames(100);
+            UnityEngine.Random.seed = 1;
+            for (int turno = 0; turno < 25 && BattleManager.Player2.getPetNumberVivos() > 0; turno++) Atacar();
+            Engine.RunFrames(30);
+            Juego.Tocar("NewDinero(Clone)/AlertMoney", frames: 150);
+            Juego.Tocar("NewLastAlert(Clone)/LastAlert");
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            Assert.Equal("1,13,5", PlayerPrefs.GetString("AdventureOfTerapetsFinales"));
+            Engine.RunFrames(60);
+            Aventura.Mover(1, 0);
+            Assert.Equal(13, AventuraManager.PersonajePlayer.Xtile);
+        });
+    }
+
+    [Fact]
     public void TheBagsCherryHealsAndTheChangeButtonSendsInTheSecondPet()
     {
         Sandbox.Run(static () =>

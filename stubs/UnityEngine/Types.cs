@@ -33,7 +33,9 @@ namespace UnityEngine
             float m = d.magnitude;
             return m <= maxDelta || m == 0f ? target : current + d / m * maxDelta;
         }
-        public override string ToString() { return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ", " + z.ToString("F1") + ")"; }
+        public override string ToString() { return "(" + F1(x) + ", " + F1(y) + ", " + F1(z) + ")"; }
+        /// <summary>One decimal as Unity's runtime writes it: a value that rounds to zero has no minus sign.</summary>
+        static string F1(float v) { return (System.Math.Round(v, 1) == 0 ? 0f : v).ToString("F1"); }
     }
 
     public struct Vector2
