@@ -145,7 +145,7 @@ public class BattleTests
         {
             Aventura.Guardada(1, 10, 2);
             Aventura.Entrar();
-            Aventura.Mover(0, -1);
+            Aventura.Mover(0, -1, 0);
             Assert.Equal("fight", BattleManager.tipozona);
             Engine.RunFrames(100);
             UnityEngine.Random.seed = 1;
