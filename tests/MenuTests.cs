@@ -61,6 +61,11 @@ public class MenuTests
             Ir("FondoMenu/Equip", "Button", "Equip", "Equip", JuegoManager.Equipo_Position.x);
             Ir("FondoMenu/Costumizes", "Button", "Costumizes", "Costumize", JuegoManager.Customize_Position.x);
             Assert.Contains("[Customize/TusMonedas/DiamantesMercado] 32", Juego.Pantalla);
+            Juego.Tocar("FondoAventura/IrAlMenu", "VolverMenu");
+            Assert.Equal("Costumize", JuegoManager.Pantalla);
+            Ir("FondoMenu/Adventure", "Button", "Adventure", "ZonaAventura", JuegoManager.Aventura_Position.x);
+            Assert.Contains("[MiIdMap] 1", Juego.Pantalla);
+            Ir("FondoAventura/IrAlMenu", null, null, "Menu", JuegoManager.Menu_Position.x);
             Juego.Tocar("FondoMenu/Foro", "Button", "Foro");
             Assert.Contains("open http://www.peltadex.example/forum/?lang=en", Juego.Pantalla);
         });
@@ -75,6 +80,8 @@ public class MenuTests
             Ir("FondoMenuV2/ModosJuego/JugarMultiPlayer", "BotonesMenu", null, "MultiPlayer", Configuration.MenuMultiPlayer_Position.x);
             Assert.Contains("[FondoMenuMultiPlayer/NumeroVictoriasMultiPlayer] ", Juego.Pantalla);
             Ir("FondoMenuMultiPlayer/VolverMultiplayer", "BotonesMenu", null, "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu", null, "ZonaAventura", JuegoManager.Aventura_Position.x);
+            Ir("FondoAventura/IrAlMenu", "VolverMenu", null, "Menu", JuegoManager.Menu_Position.x);
             Ir("FondoMenuV2/Hospital", "BotonesMenu", null, "Hospital", JuegoManager.Hospital_Position.x);
             Assert.Contains("[PantallaHospital/CurarTodosAhora] " + IdiomaManager.GetText("CurarYa"), Juego.Pantalla);
             Ir("PantallaHospital/ArrowBack", "Button", "ArrowBackHospital", "Menu", JuegoManager.Menu_Position.x);
@@ -255,6 +262,41 @@ public class MenuTests
             PlayerPrefs.SetInt("TutorialLeido", 1);
             Juego.Arrancar();
             Assert.DoesNotContain("TituloTutorial_Black2]", Juego.Pantalla);
+        });
+    }
+
+    /// <summary>Through the door past the beaten boss, from the first zone into the next: a new zone.</summary>
+    static void EntrarEnZonaNueva()
+    {
+        Aventura.Guardada(1, 14, 5);
+        PlayerPrefs.SetString("AdventureOfTerapetsFinales", "1,13,5");
+        Aventura.Entrar();
+        Aventura.Mover(1, 0);
+        Assert.Contains("[RatePrefab(Clone)/Texto] " + IdiomaManager.GetTextMulti("ValoraRate", 25), Juego.Pantalla);
+        Juego.Limpiar();
+    }
+
+    [Fact]
+    public void ANewZoneAsksForARatingYesOpensTheStoreAndIsNotAskedAgainNoOnlyCloses()
+    {
+        Sandbox.Run(static () =>
+        {
+            EntrarEnZonaNueva();
+            Juego.Tocar("RatePrefab(Clone)/Si");
+            Assert.Contains("open market://details?id=" + JuegoManager.appAndroidTHISAPP, Juego.Pantalla);
+            Assert.Equal(1, PlayerPrefs.GetInt("Terapets2RatedApp"));
+            Aventura.Mover(-1, 0);
+            Assert.Equal(30, AventuraManager.ZonaActual);
+            Assert.DoesNotContain("RatePrefab", Juego.Pantalla);
+        });
+        Sandbox.Run(static () =>
+        {
+            EntrarEnZonaNueva();
+            Juego.Tocar("RatePrefab(Clone)/No");
+            Assert.DoesNotContain("open ", Juego.Pantalla);
+            Assert.False(PlayerPrefs.HasKey("Terapets2RatedApp"));
+            Aventura.Mover(-1, 0);
+            Assert.Contains("[RatePrefab(Clone)/Texto] ", Juego.Pantalla);
         });
     }
 
