@@ -196,7 +196,7 @@ public class MenuTests
         Sandbox.Run(static () =>
         {
             PlayerPrefs.SetString("LenguageType", "en");
-            PlayerPrefs.SetString("MascotasTerapets", "0,50,0,0,0,0##0");
+            PlayerPrefs.SetString("MascotasTerapets", Partida(16).Replace("0,32,", "0,50,"));
             PlayerPrefs.SetInt("TutorialLeido", 1);
             PlayerPrefs.SetInt("Sonidos", 1);
             Juego.Arrancar();
@@ -314,6 +314,12 @@ public class MenuTests
             Juego.Tocar("Versiones/Version0", "AddVersion");
             Assert.Equal(0, PlayerPrefs.GetInt("Terapets2Version"));
             Assert.Equal(0, VersionManager.Version);
+        });
+        Sandbox.Run(static () =>
+        {
+            PlayerPrefs.SetInt("Terapets2Version", 1);
+            Juego.Arrancar();
+            Assert.Equal(1, VersionManager.Version);
         });
     }
 }
