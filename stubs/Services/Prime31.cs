@@ -1,7 +1,8 @@
 // Stand-in for the Prime31 plugins that the game calls (Facebook, Play Games multiplayer,
 // EtceteraAndroid notifications, the threading helper, ResultLogger). There is no Facebook
 // session and no Play Games sign-in here: a login never completes, requests answer with an
-// error, no room connects.
+// error, no room connects. Only a test's own call (FacebookAndroid.AnswerSessionWithFriends) opens
+// a Facebook session, with friends who play.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -14,15 +15,26 @@ public class Facebook
 
     public void graphRequest(string path, Prime31.HTTPVerb verb, Action<string, object> completionHandler)
     {
-        Prime31.AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => completionHandler("no Facebook session", null));
+        // Where a test opened a session: the friends list, each friend one who plays.
+        List<object> friends = new List<object>();
+        for (int i = 0; i < FacebookAndroid.friends; i++) friends.Add(new Dictionary<string, object> { { "id", i.ToString() }, { "installed", true } });
+        bool answers = FacebookAndroid.friends >= 0 && path.StartsWith("me/friends");
+        Prime31.AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => completionHandler(answers ? null : "no Facebook session", answers ? new Dictionary<string, object> { { "data", friends } } : null));
     }
 }
 
 /// <summary>Facebook's session on Android: there is none, and a login never completes, so no dialog opens.</summary>
 public static class FacebookAndroid
 {
-    public static bool isSessionValid() { return false; }
-    public static void loginWithReadPermissions(string[] permissions) { Debug.Log("Facebook: login does not complete (no session)"); }
+    internal static int friends = -1;
+    public static bool isSessionValid() { return friends >= 0; }
+    public static void loginWithReadPermissions(string[] permissions)
+    {
+        if (friends < 0) Debug.Log("Facebook: login does not complete (no session)");
+        else Engine.NextFrame(FacebookManager.OpenSession);
+    }
+    /// <summary>For tests only: a session is open and logins complete, with that many friends who play.</summary>
+    public static void AnswerSessionWithFriends(int count) { friends = count; }
     public static void showDialog(string dialogType, Dictionary<string, string> parameters) { Debug.Log("Facebook: no session for dialog " + dialogType); }
 }
 
@@ -30,6 +42,7 @@ public static class FacebookAndroid
 public static class FacebookManager
 {
     public static event Action sessionOpenedEvent;
+    internal static void OpenSession() { if (sessionOpenedEvent != null) sessionOpenedEvent(); }
 }
 
 /// <summary>Writes an object (a Graph API answer) to the log; global, as the files call it.</summary>
