@@ -208,12 +208,13 @@ public static class Alert
 	/// <summary>
 	/// The shop's buy dialog. Objects are bought by PagarConTeraCoins on Button.IdObject; a diamond
 	/// pack (tipo "Diamantes", id 1 to 8) or the free offers ("Tapjoy") go to TipoPago. A section
-	/// card ("Apartado") is no purchase and opens nothing.
+	/// card ("Apartado") is no purchase: it opens that section of the shop.
 	/// </summary>
 	public static void showAlertComprarTienda(string titulo, string precio, int id, string tipo, int valor, string descripcion)
 	{
 		if (tipo == "Apartado")
 		{
+			ShopManager.PintarTienda(ShopManager.DameApartadoConId(id));
 			return;
 		}
 		bool pack = tipo == "Diamantes" || tipo == "Tapjoy";

@@ -567,14 +567,13 @@ public class Button : MonoBehaviour
                 }
                 else if (JuegoManager.Pantalla == "Comprando" || JuegoManager.Pantalla == "Tienda" || JuegoManager.Pantalla == "Aventura")
                 {
-                    // Items with FichasDePago > 0 cost paid currency. Items with 0 cost coins,
-                    // with the price stored as a string in Fichas, which is why it goes through
-                    // int.Parse. A non-numeric value would throw.
-                    if (ObjectsManager.GetObject(IdObject).FichasDePago > 0 && UsersManager.Player.Fichas < ObjectsManager.GetObject(IdObject).FichasDePago)
+                    // As the shop lists them: items with a coin price (Fichas, a string, hence
+                    // int.Parse) cost coins, the others their paid price FichasDePago.
+                    if (int.Parse(ObjectsManager.GetObject(IdObject).Fichas) == 0 && UsersManager.Player.Fichas < ObjectsManager.GetObject(IdObject).FichasDePago)
                     {
                         Alert.showAlertCurar(IdiomaManager.GetTextMulti("NoTienesDiamantes", 30), IdiomaManager.GetTextMulti("MasDiamantes", 15));
                     }
-                    else if (ObjectsManager.GetObject(IdObject).FichasDePago == 0 && UsersManager.Player.dinero < int.Parse(ObjectsManager.GetObject(IdObject).Fichas))
+                    else if (int.Parse(ObjectsManager.GetObject(IdObject).Fichas) > 0 && UsersManager.Player.dinero < int.Parse(ObjectsManager.GetObject(IdObject).Fichas))
                     {
                         Alert.showAlertCurar(IdiomaManager.GetTextMulti("NoTienesDinero", 30), IdiomaManager.GetTextMulti("MasTeraCoins", 15));
                     }
@@ -597,7 +596,7 @@ public class Button : MonoBehaviour
 					}
                         // The item is delivered before payment is taken. Both happen in the same
                         // tap, and the player state is saved at the end.
-                        if (ObjectsManager.GetObject(IdObject).FichasDePago > 0)
+                        if (int.Parse(ObjectsManager.GetObject(IdObject).Fichas) == 0)
                         {
                             UsersManager.Player.RestarDiamantes(ObjectsManager.GetObject(IdObject).FichasDePago);
 

@@ -748,7 +748,8 @@ public class ObjectsManager : MonoBehaviour
 	/// </summary>
 	public static Objeto GetObject (int Obj)
 	{
-		return Objects [Obj];
+		// Items past this table are those of the newer catalogue only (the newer shop's pets, eggs, attacks).
+		return Obj < Objects.Length ? Objects [Obj] : Configuration.Objects [Obj];
 	}
 
 	/// <summary>

@@ -148,6 +148,8 @@ public class ShopManagerView: MonoBehaviour
 						if(int.Parse(ObjetoActual.Fichas) > 0){
 								CurrentBoton.transform.Find("Precio").GetComponent<TextMesh>().text = ObjetoActual.Fichas;	
 								CurrentBoton.transform.Find("Comprar").GetComponent<SpriteRenderer>().sprite = TM;	
+								// The buy dialog shows the card's price: Valor 2 coins, 1 diamonds.
+								CurrentBoton.transform.Find("Comprar").GetComponent<PulsoObjeto>().Precio = ObjetoActual.Fichas;
 						}else if(ObjetoActual.FichasDeTorneo > 0){
 								CurrentBoton.transform.Find("Precio").GetComponent<TextMesh>().text = ObjetoActual.FichasDeTorneo.ToString();
 								CurrentBoton.transform.Find("Comprar").GetComponent<SpriteRenderer>().sprite = TT;	
@@ -155,6 +157,8 @@ public class ShopManagerView: MonoBehaviour
 								CurrentBoton.transform.Find("Precio").GetComponent<TextMesh>().color = new Color(0f,0f,0f,1f);
 								CurrentBoton.transform.Find("Precio").GetComponent<TextMesh>().text = ObjetoActual.FichasDePago.ToString();
 								CurrentBoton.transform.Find("Comprar").GetComponent<SpriteRenderer>().sprite = TD;	
+								CurrentBoton.transform.Find("Comprar").GetComponent<PulsoObjeto>().Precio = ObjetoActual.FichasDePago.ToString();
+								CurrentBoton.transform.Find("Comprar").GetComponent<PulsoObjeto>().Valor = 1;
 						}
 				}
 				
