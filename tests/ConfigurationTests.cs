@@ -23,7 +23,7 @@ public class ConfigurationTests
             ConfigurationStats.Inicializar();
             ConfigurationZones.Inicializar();
             PetsZona fila = Configuration.Zonas[1].Pets[0];
-            Assert.Equal(new[] { 1, 3, 5, 0, 24, 100 }, new[] { fila.id, fila.Level_Min, fila.Level_Max, fila.Hour_Min, fila.Hour_Max, fila.Pos });
+            Assert.Equal(new[] { 1, 233, 3, 5, 0, 24, 100 }, new[] { fila.id, fila.Pet.id_pet, fila.Level_Min, fila.Level_Max, fila.Hour_Min, fila.Hour_Max, fila.Pos });
             Assert.Equal(8, System.Array.FindAll(Configuration.Zonas[1].Pets, p => p.id != 0).Length);
             Desafio primero = Configuration.Desafios[1];
             Assert.Equal(new object[] { "First Terapet", "Capturar", 1, 1 }, new object[] { primero.Titulo, primero.Tipo, primero.Cantidad, primero.Puntos });
