@@ -1388,9 +1388,6 @@ public class Button : MonoBehaviour
 								
 								
 								
-                                // Used up with the static TmpObjectAtt after the attack is learned
-                                // from an item.
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 // Queued panels are repainted only in battle. From equip there are
                                 // no later panels to update.
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
@@ -1493,7 +1490,6 @@ public class Button : MonoBehaviour
 
 
 
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);
@@ -1593,7 +1589,6 @@ public class Button : MonoBehaviour
                                 );
 								
 								
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);
@@ -1687,7 +1682,6 @@ public class Button : MonoBehaviour
                                 );
 								
 								
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);
@@ -2051,7 +2045,6 @@ public class Button : MonoBehaviour
 								
 								
 								
-                                pet.RestarTmpObjecttAttack(TmpObjectAtt);
                                 if (!(this.gameObject.transform.parent.gameObject.transform.parent.GetComponent("Button") as Button).LlamoDesdeEquip)
                                 {
                                     RepintarPanelAttacks(NEXTATTACKF);

@@ -34,8 +34,8 @@ namespace UnityEngine
             return m <= maxDelta || m == 0f ? target : current + d / m * maxDelta;
         }
         public override string ToString() { return "(" + F1(x) + ", " + F1(y) + ", " + F1(z) + ")"; }
-        // As Unity's Mono formats: a value that rounds to zero prints "0.0", not "-0.0".
-        internal static string F1(float v) { return (Math.Round(v, 1) == 0 ? 0f : v).ToString("F1"); }
+        // As Unity's runtime prints it: a value that rounds to zero is "0.0", never "-0.0".
+        internal static string F1(float v) { string s = v.ToString("F1"); return s == "-0.0" ? "0.0" : s; }
     }
 
     public struct Vector2
