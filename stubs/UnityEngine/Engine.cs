@@ -62,7 +62,7 @@ namespace UnityEngine
         internal static GameObject FindOrMake(string path)
         {
             GameObject found = Lookup(path);
-            if (found != null) return found;
+            if (found != null || path.EndsWith("(Clone)")) return found; // a clone is Instantiate's, never the scene's
             string[] parts = path.TrimStart('/').Split('/');
             GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy);
             if (root == null && gone.Contains(parts[0])) return null;
