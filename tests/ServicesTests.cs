@@ -43,4 +43,27 @@ public class ServicesTests
             Assert.DoesNotContain(IdiomaManager.GetText("JugarSolo").Substring(0, 15), Juego.Pantalla);
         });
     }
+
+    [Fact]
+    public void TheMarketRefusesEntryWithoutFacebookAndFiveFriends()
+    {
+        Sandbox.Run(static () =>
+        {
+            FacebookAndroid.AnswerSessionWithFriends(4);
+            ShopTests.Partida("5000,50,0,0,0,0###" + ShopTests.Mascota);
+            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+            Juego.Limpiar();
+            Juego.Tocar("IrAlMercado", "VolverMenu");
+            string refusal = IdiomaManager.GetTextMultiConString(IdiomaManager.GetText("ZonasAmigos").Replace("#NumAmigos#", "5"), 25);
+            Assert.Contains("[AlertasFacebook(Clone)/AlertaFb/Texto] " + refusal, Juego.Pantalla);
+            Assert.Contains("[AlertasFacebook(Clone)/AlertaFb/FBSi] " + IdiomaManager.GetText("FBSi"), Juego.Pantalla);
+            // Playing with Facebook: the session opens with 4 friends who play, one short.
+            Juego.Tocar("AlertasFacebook(Clone)/AlertaFb/FBSi");
+            Juego.Limpiar();
+            Juego.Tocar("IrAlMercado", "VolverMenu");
+            Assert.Contains("[AlertasFacebook(Clone)/AlertaFb/Texto] " + refusal, Juego.Pantalla);
+            Assert.Contains("[AlertasFacebook(Clone)/AlertaFb/IFBSi] " + IdiomaManager.GetText("IFBSi"), Juego.Pantalla);
+            Assert.DoesNotContain("[Mercado/", Juego.Pantalla);
+        });
+    }
 }
