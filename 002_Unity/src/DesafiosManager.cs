@@ -12,8 +12,8 @@ public class DesafiosManager:MonoBehaviour {
 	static DesafiosManager desafiosmanager = null;
 	
 	/// <summary>
-	/// Fixed size of 100; LoadDesafios writes index ArrayArchievement.Count, so more than 99 loaded
-	/// entries runs past the end.
+	/// Fixed size of 100; LoadDesafios fills it by challenge id, so ids above 99 would run past the
+	/// end.
 	/// </summary>
 	static Desafio[] Desafios = new Desafio[100];
 	
@@ -35,11 +35,13 @@ public class DesafiosManager:MonoBehaviour {
 	
 	public static void LoadDesafios(){
 		LoadDesafiosManager ();
-		// Starts at 1, so slot 0 keeps the entry made by LoadDesafiosManager; with 3 loaded
-		// entries, slots 1 to 3 are replaced.
-		for (int i = 1; i <= ArrayArchievement.Count; i++) {
-				Desafio tempDesafio = new Desafio ();
-				Desafios[i] = tempDesafio;
+		// The challenges are the table's (ConfigurationDesafios), by id from 1; slot 0 and the
+		// table's empty slots keep the blank entry made by LoadDesafiosManager.
+		ConfigurationDesafios.Inicializar ();
+		for (int i = 1; i < Configuration.Desafios.Length; i++) {
+				if (Configuration.Desafios[i] != null) {
+					Desafios[i] = Configuration.Desafios[i];
+				}
 				}
 				
 	}

@@ -79,7 +79,7 @@ public class Evento {
 
 			if (TipoRegalo == "Item")
 			{
-				Objeto ObjetoRegalo = ObjectsManager.GetObject(ValorInt);
+				Objeto ObjetoRegalo = Configuration.Objects[ValorInt];
 				ObjetoRegalo.DamePremio(TiempoEspera);
 			} //Fin regalo tipo objeto
 			else if (TipoRegalo == "Pet")
@@ -139,7 +139,7 @@ public class Evento {
 		int ValorInt = int.Parse(ArrayRegaloActual [1]);
 		
 		if (TipoRegalo == "Item") {
-			Objeto ObjetoRegalo = ObjectsManager.GetObject (ValorInt);
+			Objeto ObjetoRegalo = Configuration.Objects[ValorInt];
 			return ObjetoRegalo.DameImagen ();
 		} 
 		if (TipoRegalo == "Diamantes") 
@@ -168,7 +168,7 @@ public class Evento {
 			string TipoRegalo = ArrayRegaloActual [0];
 			int ValorInt = int.Parse(ArrayRegaloActual [1]);
 			if (TipoRegalo == "Item") {
-				return ObjectsManager.GetObject (ValorInt).DameNombre (-1, -1);
+				return Configuration.Objects[ValorInt].DameNombre (-1, -1);
 			} 
 			if (TipoRegalo == "Diamantes") 
 			{
@@ -199,7 +199,7 @@ public class Evento {
 		string TipoRegalo = ArrayRegaloActual [0];
 		int ValorInt = int.Parse(ArrayRegaloActual [1]);
 		if (TipoRegalo == "Item") {
-			return ObjectsManager.GetObject (ValorInt).DameDescripcion (MaximoCaracteres, -1);
+			return Configuration.Objects[ValorInt].DameDescripcion (MaximoCaracteres, -1);
 		} 
 		if (TipoRegalo == "Diamantes") 
 		{

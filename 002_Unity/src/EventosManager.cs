@@ -47,9 +47,7 @@ public class EventosManager : MonoBehaviour {
 		
 		PintarBotonMenuEvento();
 		
-		// This read uses a key with a leading space, unlike the key SavePrefs writes; both
-		// branches below overwrite the value anyway.
-		VictoriasActuales = EncryptedPlayerPrefs.GetInt(" EventosVictoriasActuales",0);
+		VictoriasActuales = EncryptedPlayerPrefs.GetInt("EventosVictoriasActuales",0);
 		
 		//me estoy cepillando los que faltan sin dar a cerrrar, evitamos ese agujero de seguridad
 		if(EncryptedPlayerPrefs.GetInt("EventosDayOfYear",0) != DateTime.UtcNow.DayOfYear) {

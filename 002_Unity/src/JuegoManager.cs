@@ -455,6 +455,7 @@ public class JuegoManager : Behaviour
 		}
 
 		VersionManager.CheckVersion();
+		Estadisticas.StartJuego("YOUR_GAME_ID", VersionManager.Version);
 
 		OfertasManager.CargarOfertas ();
 
