@@ -1889,6 +1889,8 @@ public class BattleManager {
 				prevdrawscene(1);
 				estado = "seleccionando";
                 viewbattlescene_currentpetimagen.animation.Play("PetMuerto");//ANIMACIÓN MUERTO CURRENT PET
+                // The reward below waits on this flag, which nothing else sets once the faint has played.
+                JuegoManager.AnimacionMuerto = true;
                 estado = "getexperienceenemy";
                 
             }
@@ -1949,6 +1951,7 @@ public class BattleManager {
             // The wait keeps "getexperience" as the next state and blanks the buttons until the
             // animation has had time to finish.
             viewbattlescene_enemyimagen.animation.Play("PetMuerto_Invert");//ANIMACIÓN MALO --> NECESARIA PORQUE VA AL REVÉS Y NECESITA GIRAR
+            JuegoManager.AnimacionMuerto = true;
             wait(2.0f, estado);
         }
         else if ((estado == "getexperienceenemy")&&(JuegoManager.AnimacionMuerto))
@@ -2549,6 +2552,8 @@ public class BattleManager {
                 bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool + "/Nombre").GetComponent<TextMesh>().text = "" + usuario.Objetos[o].Nombre;
                 bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool).GetComponent<Button>().objeto = usuario.Objetos[o];
                 bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool).GetComponent<Button>().NumObjt = o + 1;
+                // The bag's slots are its Alert buttons of type 8, which use the item.
+                bagBattle.transform.Find("BaseObjectsBattle/MisObjetos/Objeto" + byelool).GetComponent<Button>().AlertsNumber = 8;
                 byelool += 1;
             }
         }
