@@ -7,7 +7,7 @@ public class Estadisticas : MonoBehaviour {
 	
 	
 	public static int NumeroAnunciosServidor=0; 
-	public static AnuncioServidor[] AnunciosServidor = new AnuncioServidor[0];
+	public static AnuncioServidor[] AnunciosServidor;
 	public static long TiempoUltimoRequest=-99999;
 	
 	public static string Juego; 
