@@ -35,9 +35,8 @@ public class DesafiosManager:MonoBehaviour {
 	
 	public static void LoadDesafios(){
 		LoadDesafiosManager ();
-		// The challenges are the table's (ConfigurationDesafios), by id from 1; slot 0 and the
-		// table's empty slots keep the blank entry made by LoadDesafiosManager.
-		ConfigurationDesafios.Inicializar ();
+		// The challenges are the table's (ConfigurationDesafios, loaded by InicializarJuego), by id
+		// from 1; slot 0 and the table's empty slots keep the blank entry made by LoadDesafiosManager.
 		for (int i = 1; i < Configuration.Desafios.Length; i++) {
 				if (Configuration.Desafios[i] != null) {
 					Desafios[i] = Configuration.Desafios[i];

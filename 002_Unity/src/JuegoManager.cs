@@ -509,6 +509,7 @@ public class JuegoManager : Behaviour
 		ConfigurationOfertas.Inicializar();
 		ConfigurationEventos.Inicializar();
 		ConfigurationMultiPlayer.Inicializar();
+		ConfigurationDesafios.Inicializar();
 		JuegoManager.estar();
 	}
 
