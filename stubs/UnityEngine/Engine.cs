@@ -194,7 +194,7 @@ namespace UnityEngine
                 if (!b.started && b.enabled && !b.destroyed) { b.started = true; Call(b, "Start"); }
             foreach (Behaviour b in all)
                 if (b.enabled && !b.destroyed && b.gameObject.inScene && b.gameObject.activeInHierarchy) Call(b, "Update");
-            if (tap != null && tap.inScene)
+            if (tap != null && tap.inScene && tap.collider.enabled) // as Unity, only an object with an enabled collider gets the mouse
                 foreach (string message in new[] { "OnMouseDown", "OnMouseUp", "OnMouseUpAsButton" })
                     foreach (Component c in tap.components.ToArray()) Call(c, message);
             foreach (var entry in running.ToArray())

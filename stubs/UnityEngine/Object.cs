@@ -118,7 +118,8 @@ namespace UnityEngine
         {
             foreach (Component c in components) if (type.IsInstanceOfType(c)) return c;
             if (type.IsAbstract || !typeof(Component).IsAssignableFrom(type)) return null;
-            return AddComponent(type);
+            // A scene holds a concrete collider and renderer.
+            return AddComponent(type == typeof(Collider) ? typeof(BoxCollider) : type == typeof(Renderer) ? typeof(MeshRenderer) : type);
         }
 
         public Component GetComponent(string type)

@@ -155,7 +155,7 @@ namespace UnityEngine
 
         internal static void EndFrame() { tap = null; key = null; }
 
-        internal static GameObject Hit(Ray ray) { return tap != null && tap.inScene && ray.origin == mouse ? tap : null; }
+        internal static GameObject Hit(Ray ray) { return tap != null && tap.inScene && tap.collider.enabled && ray.origin == mouse ? tap : null; }
 
         public static Vector3 mousePosition { get { return mouse; } }
         public static bool GetMouseButtonDown(int button) { return button == 0 && tap != null; }
