@@ -85,6 +85,13 @@ public class MenuTests
             Ir("FondoMenuV2/Hospital", "BotonesMenu", null, "Hospital", JuegoManager.Hospital_Position.x);
             Assert.Contains("[PantallaHospital/CurarTodosAhora] " + IdiomaManager.GetText("CurarYa"), Juego.Pantalla);
             Ir("PantallaHospital/ArrowBack", "Button", "ArrowBackHospital", "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/ModosJuego/JugarExtreme", "BotonesMenu", null, "Eventos", Configuration.Eventos_Position.x);
+            Assert.Contains("[Evento/Desafio/DesafioCuantos] 0/10", Juego.Pantalla);
+            Ir("Eventos/VolverEventos", "BotonesMenu", null, "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/Tienda", "BotonesMenu", null, "Tienda", JuegoManager.Tienda_Position.x);
+            Assert.Contains("[FondoTienda/TiendaDiamantes] 32", Juego.Pantalla);
+            Ir("FondoTienda/BotonVolver", "ShopMenuButtons", null, "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/ShopMultiPlayer", "BotonesMenu", null, "Tienda", JuegoManager.Tienda_Position.x);
             Ir("FondoMenuV2/Libreria", "BotonesMenu", null, "Biblioteca", JuegoManager.Biblioteca_Position.x);
             Ir("FondoMenuV2/Config", "BotonesMenu", null, "Configuracion", JuegoManager.Configuration_Position.x);
             Assert.Contains("[Configuration/Txt_IDIOMA] " + IdiomaManager.GetText("TxtIdioma"), Juego.Pantalla);
