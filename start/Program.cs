@@ -2,6 +2,8 @@
 // game's entry script, Main), runs its frames and passes on the user's input, one command a line:
 //   tap <object path> [<script> [<tag>]]   a tap on that object (the script and tag are what the
 //                                          scene would hold on it, attached if it has none yet)
+//   drag <from path> <to path>             a finger lands on one object and moves onto the other
+//                                          the next frame (the adventure's joystick)
 //   key <key>                              a key pressed for one frame
 //   frames <n>                             n more frames
 // The screen (TextMesh texts) goes to standard output, the engine's log to standard error.
@@ -38,6 +40,11 @@ public static class Program
                     Engine.Tap(Scene(words[1], words.Length > 2 ? words[2] : null, words.Length > 3 ? words[3] : null));
                     Engine.RunFrames(FramesAfterInput);
                     break;
+                case "drag":
+                    if (words.Length < 3) goto default;
+                    Drag(Scene(words[1], null, null), Scene(words[2], null, null));
+                    Engine.RunFrames(FramesAfterInput);
+                    break;
                 case "key":
                     if (words.Length < 2) goto default;
                     Engine.Key(words[1]);
@@ -60,6 +67,14 @@ public static class Program
     public static void LoadScene()
     {
         new GameObject("Main").AddComponent<Main>();
+    }
+
+    /// <summary>A finger lands on one object and, the next frame, is on the other, then lifts.</summary>
+    public static void Drag(GameObject from, GameObject to)
+    {
+        Engine.Tap(from);
+        Engine.RunFrame();
+        Engine.Tap(to);
     }
 
     /// <summary>The object at that path, with the script and tag that the scene would hold on it where it has none yet.</summary>
