@@ -124,6 +124,33 @@ public class BattleTests
     }
 
     [Fact]
+    public void WithTheDrumsTheRightSequenceFleesTheBattleAndAWrongDrumStaysInIt()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 5, 3);
+            Aventura.Entrar();
+            UsersManager.Player.AddObject(JuegoManager.VictoriasTambores);
+            EncuentroSalvaje();
+            // The first drum tapped starts the minigame: it plays its sequence, a drum a second.
+            Juego.Tocar("SimonActiva/SimBot0", "BotonSimon", null, 20 * 30);
+            foreach (char tambor in EscaparManager.Cadena)
+                Juego.Tocar("SimonActiva/SimBot" + tambor, "BotonSimon", null, 1);
+            Engine.RunFrames(60);
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            Assert.Null(GameObject.Find("SimonActiva"));
+            // Another wild pet: a wrong drum leaves the player in the battle, told so.
+            Aventura.Mover(1, 0);
+            Aventura.Mover(-1, 0, 12);
+            Engine.RunFrames(100);
+            Juego.Tocar("SimonActiva/SimBot0", "BotonSimon", null, 20 * 30);
+            Juego.Tocar("SimonActiva/SimBot" + (EscaparManager.Cadena[0] == '0' ? 1 : 0), "BotonSimon", null, 30);
+            Assert.Equal("Batalla", JuegoManager.Pantalla);
+            Assert.Contains(IdiomaManager.GetTextMulti("NoEscapar", 20), Juego.Pantalla);
+        });
+    }
+
+    [Fact]
     public void AWildPetAtFullHealthEscapesTheCaptureAndAttacks()
     {
         Sandbox.Run(static () =>

@@ -58,8 +58,9 @@ namespace UnityEngine
 
         static Object Instantiate(Object original, Action<GameObject> place)
         {
-            if (original == null) throw new ArgumentException("The Object you want to instantiate is null.");
-            GameObject go = original as GameObject;
+            // A prefab that the scene's inspector would have set on a script is not here: missing
+            // art, so a blank prefab stands in for it.
+            GameObject go = ReferenceEquals(original, null) ? new GameObject("Prefab", true) : original as GameObject;
             if (go == null) return (Object)original.MemberwiseClone();
             GameObject copy = go.CloneTree(null);
             copy.name = go.name + "(Clone)";
