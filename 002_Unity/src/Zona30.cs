@@ -37,16 +37,25 @@ public class Zona30 : MonoBehaviour
 	/// </summary>
 	public static void CargarMapas()
 	{
-		string[] Campos = HiperCadena.Split('@');
-		NumeroTiles = int.Parse(Campos[0]);
-		// Slot 0 holds "trns" and slots 1..NumeroTiles+1 the zone's tiles.
-		Textures = new Texture2D[2, NumeroTiles + 2];
-		ZonaId = int.Parse(Campos[1]);
-		DesfaseMapa = int.Parse(Campos[2]);
+		LeerMapas(HiperCadena, Maps, out NumeroTiles, out ZonaId, out DesfaseMapa, out Textures);
+	}
+
+	/// <summary>
+	/// Reads a zone's map string (the format of CargarMapas) into MapasZona and loads the zone's
+	/// textures: slot 0 holds "trns" and slots 1..Tiles+1 the zone's tiles. Zona1, 31 and 32 read
+	/// theirs here too.
+	/// </summary>
+	public static void LeerMapas(string Cadena, Mapa[] MapasZona, out int Tiles, out int Zona, out int Desfase, out Texture2D[,] Texturas)
+	{
+		string[] Campos = Cadena.Split('@');
+		Tiles = int.Parse(Campos[0]);
+		Texturas = new Texture2D[2, Tiles + 2];
+		Zona = int.Parse(Campos[1]);
+		Desfase = int.Parse(Campos[2]);
 		foreach (string CadenaMapa in Campos[3].Split('#'))
 		{
 			string[] Datos = CadenaMapa.Split('|');
-			Mapa MapaZona = Maps[int.Parse(Datos[0])] = new Mapa(int.Parse(Datos[1]), AventuraManager.DefaultXMLMapaAncho, AventuraManager.DefaultXMLMapaAlto, AventuraManager.DefaultVisibleAncho, AventuraManager.DefaultVisibleAlto, NumeroTiles, ZonaId);
+			Mapa MapaZona = MapasZona[int.Parse(Datos[0])] = new Mapa(int.Parse(Datos[1]), AventuraManager.DefaultXMLMapaAncho, AventuraManager.DefaultXMLMapaAlto, AventuraManager.DefaultVisibleAncho, AventuraManager.DefaultVisibleAlto, Tiles, Zona);
 			MapaZona.Ancho = 15;
 			MapaZona.Alto = 15;
 			MapaZona.Tiles = new Tile[MapaZona.Ancho, MapaZona.Alto];
@@ -63,15 +72,10 @@ public class Zona30 : MonoBehaviour
 				MapaZona.Tiles[int.Parse(D[0]), int.Parse(D[1])].TipoDecoracion = int.Parse(D[2]);
 			}
 		}
-		LoadTextures();
-	}
-
-	public static void LoadTextures()
-	{
-		Textures[0, 0] = Resources.Load("trns") as Texture2D;
-		for (int i = 0; i <= NumeroTiles; i++)
+		Texturas[0, 0] = Resources.Load("trns") as Texture2D;
+		for (int i = 0; i <= Tiles; i++)
 		{
-			Textures[0, i + 1] = Resources.Load("Tiles/TexturasTiles/" + ZonaId + "/Tile_" + (i + 1)) as Texture2D;
+			Texturas[0, i + 1] = Resources.Load("Tiles/TexturasTiles/" + Zona + "/Tile_" + (i + 1)) as Texture2D;
 		}
 	}
 }

@@ -28,48 +28,9 @@ public class Zona32 : MonoBehaviour
 		+ "0,9,2,false,NO,0=1,9,2,false,NO,0=2,9,2,false,NO,0=3,9,2,false,NO,0=4,9,2,false,NO,0=5,9,2,false,NO,0=6,9,2,false,NO,0=7,9,2,false,NO,0=8,9,2,false,NO,0=9,9,2,false,NO,0=10,9,2,false,NO,0=11,9,2,false,NO,0=12,9,2,false,NO,0=13,9,2,false,NO,0=14,9,2,false,NO,0|"
 		+ "2,2,4=2,3,4=3,2,4=3,3,4=4,2,4=4,3,4=5,2,4=5,3,4";
 
-	/// <summary>
-	/// HiperCadena is "tiles@zone@offset@maps"; maps are split by '#', each map is
-	/// "index|id|tiles|decorations", a tile is "x,y,texture,walkable,object,value" and a decoration
-	/// "x,y,texture", entries split by '='. Only the exact text "false" makes a tile not walkable.
-	/// </summary>
+	/// <summary>HiperCadena is read as Zona30's is (Zona30.LeerMapas).</summary>
 	public static void CargarMapas()
 	{
-		string[] Campos = HiperCadena.Split('@');
-		NumeroTiles = int.Parse(Campos[0]);
-		// Slot 0 holds "trns" and slots 1..NumeroTiles+1 the zone's tiles.
-		Textures = new Texture2D[2, NumeroTiles + 2];
-		ZonaId = int.Parse(Campos[1]);
-		DesfaseMapa = int.Parse(Campos[2]);
-		foreach (string CadenaMapa in Campos[3].Split('#'))
-		{
-			string[] Datos = CadenaMapa.Split('|');
-			Mapa MapaZona = Maps[int.Parse(Datos[0])] = new Mapa(int.Parse(Datos[1]), AventuraManager.DefaultXMLMapaAncho, AventuraManager.DefaultXMLMapaAlto, AventuraManager.DefaultVisibleAncho, AventuraManager.DefaultVisibleAlto, NumeroTiles, ZonaId);
-			MapaZona.Ancho = 15;
-			MapaZona.Alto = 15;
-			MapaZona.Tiles = new Tile[MapaZona.Ancho, MapaZona.Alto];
-			foreach (string CadenaTile in Datos[2].Split('='))
-			{
-				string[] T = CadenaTile.Split(',');
-				int X = int.Parse(T[0]);
-				int Y = int.Parse(T[1]);
-				MapaZona.Tiles[X, Y] = new Tile(X, Y, int.Parse(T[2]), T[3] != "false", T[4], int.Parse(T[5]));
-			}
-			foreach (string CadenaDecoracion in Datos[3].Split('='))
-			{
-				string[] D = CadenaDecoracion.Split(',');
-				MapaZona.Tiles[int.Parse(D[0]), int.Parse(D[1])].TipoDecoracion = int.Parse(D[2]);
-			}
-		}
-		LoadTextures();
-	}
-
-	public static void LoadTextures()
-	{
-		Textures[0, 0] = Resources.Load("trns") as Texture2D;
-		for (int i = 0; i <= NumeroTiles; i++)
-		{
-			Textures[0, i + 1] = Resources.Load("Tiles/TexturasTiles/" + ZonaId + "/Tile_" + (i + 1)) as Texture2D;
-		}
+		Zona30.LeerMapas(HiperCadena, Maps, out NumeroTiles, out ZonaId, out DesfaseMapa, out Textures);
 	}
 }
