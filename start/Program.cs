@@ -6,6 +6,7 @@
 //                                          the next frame (the adventure's joystick)
 //   key <key>                              a key pressed for one frame
 //   frames <n>                             n more frames
+// tap, drag and key may end with a count of frames to run after them (30 when not given).
 // The screen (TextMesh texts) goes to standard output, the engine's log to standard error.
 // Options: --prefs <file> (the saved game; a second run continues the first),
 //          --language <SystemLanguage> (the device's language; English by default).
@@ -14,7 +15,7 @@ using UnityEngine;
 
 public static class Program
 {
-    /// <summary>Frames run after each tap or key: one second of game time.</summary>
+    /// <summary>Frames run after each tap, drag or key that gives no count: one second of game time.</summary>
     const int FramesAfterInput = 30;
 
     public static int Main(string[] args)
@@ -33,22 +34,25 @@ public static class Program
             string[] words = line.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
             if (words.Length == 0 || words[0].StartsWith("#")) continue;
             Console.Out.WriteLine("> " + line.Trim());
+            int after;
+            if (words.Length > 2 && words[0] != "frames" && int.TryParse(words[words.Length - 1], out after)) Array.Resize(ref words, words.Length - 1);
+            else after = FramesAfterInput;
             switch (words[0])
             {
                 case "tap":
                     if (words.Length < 2) goto default;
                     Engine.Tap(Scene(words[1], words.Length > 2 ? words[2] : null, words.Length > 3 ? words[3] : null));
-                    Engine.RunFrames(FramesAfterInput);
+                    Engine.RunFrames(after);
                     break;
                 case "drag":
                     if (words.Length < 3) goto default;
                     Drag(Scene(words[1], null, null), Scene(words[2], null, null));
-                    Engine.RunFrames(FramesAfterInput);
+                    Engine.RunFrames(after);
                     break;
                 case "key":
                     if (words.Length < 2) goto default;
                     Engine.Key(words[1]);
-                    Engine.RunFrames(FramesAfterInput);
+                    Engine.RunFrames(after);
                     break;
                 case "frames":
                     int n;

@@ -99,27 +99,55 @@ public class BattleTests
         }
     }
 
+    /// <summary>A saved player with the first pet and the Ocarina (item 1), at 5,3 of the first map: the menu's
+    /// Adventure, then a step west meets a wild pet.</summary>
+    static void BatallaConOcarina()
+    {
+        PlayerPrefs.SetString("LenguageType", "en");
+        PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0#1:1#1#1,3,57,16,16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,69:25:1,70:25:3,0:0:0,0:0:0,0:0:0");
+        PlayerPrefs.SetInt("TutorialLeido", 1);
+        Aventura.Guardada(1, 5, 3);
+        Juego.Arrancar();
+        Engine.RunFrames(5);
+        Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+        EncuentroSalvaje();
+    }
+
     [Fact]
-    public void AWeakenedWildPetIsCapturedWithTheOcarinaAndSaved()
+    public void WithoutTheOcarinaTheCaptureIsRefused()
     {
         Sandbox.Run(static () =>
         {
             BatallaSalvaje();
-            Pet salvaje = BattleManager.Player2.getCurrentPet();
             Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla");
             Assert.Contains(IdiomaManager.GetTextMulti("NoPuedesEntrarSinNingunaOcarina", 28).Split('\n')[0], Juego.Pantalla);
             Assert.Equal("Batalla", JuegoManager.Pantalla);
-            UsersManager.Player.AddObject(1);
+        });
+    }
+
+    [Fact]
+    public void AWeakenedWildPetIsCapturedWithTheOcarinasKeysAndSaved()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaConOcarina();
+            Pet salvaje = BattleManager.Player2.getCurrentPet();
+            Pet mio = UsersManager.Player.Pets[0];
             UnityEngine.Random.seed = 1;
             Atacar();
             Atacar();
             Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla", null, 1);
             Assert.Equal("Captura", JuegoManager.Pantalla);
+            // The capture screen's copies of the battle's names and levels.
+            Assert.Equal(new[] { salvaje.Name, salvaje.level.ToString(), mio.Name, mio.level.ToString() },
+                new[] { Ultimo("CapturarPet/BaseUp/BaseEnemy/Nombre2"), Ultimo("CapturarPet/BaseUp/BaseEnemy/textlevel2"), Ultimo("CapturarPet/BaseUp/BasePlayer/Nombre1"), Ultimo("CapturarPet/BaseUp/BasePlayer/textlevel1") });
             Tocar(true);
             Assert.Contains("[infoFicha/NumeroPet] " + salvaje.id_pet + ". " + salvaje.Name, Juego.Pantalla);
             User guardado = new User();
             guardado.LoadDataGamePrefs();
             Assert.Equal(salvaje.id_pet, guardado.Pets[1].id_pet);
+            // A new species in the library: the count the capture challenge is checked against.
+            Assert.Equal(2, guardado.getnumberDistincPets());
         });
     }
 
@@ -151,17 +179,29 @@ public class BattleTests
     }
 
     [Fact]
-    public void AWildPetAtFullHealthEscapesTheCaptureAndAttacks()
+    public void AWildPetAtFullHealthEscapesTheCaptureAttacksAndTheBattleGoesOnToItsEnd()
     {
         Sandbox.Run(static () =>
         {
-            BatallaSalvaje();
-            UsersManager.Player.AddObject(1);
+            BatallaConOcarina();
+            Pet salvaje = BattleManager.Player2.getCurrentPet();
+            Pet mio = UsersManager.Player.Pets[0];
+            UnityEngine.Random.seed = 1;
             Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla", null, 1);
             Tocar(false);
             Assert.Equal("Batalla", JuegoManager.Pantalla);
             Assert.Equal("attacknow22", BattleManager.estado);
-            Assert.Equal(0, UsersManager.Player.Pets[1].id_pet);
+            for (int i = 0; i < 400 && BattleManager.estado != "luchando"; i++) Engine.RunFrame();
+            Assert.True(mio.PS < mio.TOTAL_PS);
+            for (int turno = 0; turno < 8 && salvaje.PS > 0; turno++) Atacar();
+            Assert.Equal(0, salvaje.PS);
+            Engine.RunFrames(120);
+            Juego.Tocar("NewLastAlert(Clone)/LastAlert");
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(0, guardado.Pets[1].id_pet);
+            Assert.Equal(1, guardado.Pets[0].victorias);
         });
     }
 

@@ -225,7 +225,7 @@ public class MenuTests
             Juego.Tocar("Idiomas/en", "BotonIdioma");
             Juego.Tocar("SelPet2", "SeleccionaPet");
             Juego.Tocar("AlertasSeguroSelPet(Clone)/AlertRect/HitHistoriaBtnAceptar", "AceptarPet");
-            Assert.Contains("[HubDiamDats] 50", Juego.Pantalla);
+            Assert.Contains("HubDiamDats] 50", Juego.Pantalla);
             Assert.StartsWith("0,50,", PlayerPrefs.GetString("MascotasTerapets"));
         });
     }

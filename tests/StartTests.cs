@@ -44,4 +44,17 @@ public class StartTests
         });
         File.Delete(prefs);
     }
+
+    [Fact]
+    public void TapDragAndKeyRunTheFramesTheirCountGivesAndASecondWithout()
+    {
+        Sandbox.Run(static () =>
+        {
+            Engine.Screen = TextWriter.Null;
+            Debug.Output = TextWriter.Null;
+            Console.SetIn(new StringReader("tap Main 2\ndrag Main Main 3\nkey a 1\nkey a\ntap Main Main\n"));
+            Program.Main(new string[0]);
+            Assert.Equal(30 + 2 + 1 + 3 + 1 + 30 + 30, Engine.Frame);
+        });
+    }
 }

@@ -273,9 +273,10 @@ namespace UnityEngine
             foreach (string part in n.Split('/'))
             {
                 Transform next = t.children.FirstOrDefault(c => c.go.name == part);
-                // An object the scene would have held, found before by its name alone (so given a blank
-                // holder as parent), is the one asked for by name below a blank object: it moves there.
-                GameObject held = next == null && t.go.blank && !t.go.asset ? Engine.Objects().FirstOrDefault(g => g.name == part && g.transform._parent != null && g.transform._parent.go.holder) : null;
+                // An object the scene would have held, found before by its name alone (so made blank at
+                // the top, or given a blank holder as parent), is the one asked for by name below a blank
+                // object: it moves there.
+                GameObject held = next == null && t.go.blank && !t.go.asset ? Engine.Objects().FirstOrDefault(g => g.name == part && (g.transform._parent != null ? g.transform._parent.go.holder : g.blank && !g.holder && !t.Below(g.transform))) : null;
                 if (held != null) { held.transform.SetParentRaw(t); next = held.transform; }
                 if (next == null)
                 {
@@ -288,6 +289,9 @@ namespace UnityEngine
             }
             return t;
         }
+
+        /// <summary>This transform is o or one below it.</summary>
+        internal bool Below(Transform o) { return this == o || (_parent != null && _parent.Below(o)); }
 
         internal string Path { get { return _parent == null || _parent.go.holder ? go.name : _parent.Path + "/" + go.name; } }
 
