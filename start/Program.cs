@@ -66,6 +66,8 @@ public static class Program
     /// <summary>The scene: the object that holds the entry script. Adding Main runs its Awake; Start runs with the first frame.</summary>
     public static void LoadScene()
     {
+        // The team screen, where the code puts its camera (InfoSaliVerFicha): JuegoManager.Equipo_Position is read from it.
+        new GameObject("Equipo").transform.position = new Vector3(140.8524f, 0, 0);
         new GameObject("Main").AddComponent<Main>();
     }
 

@@ -275,16 +275,25 @@ public static class Alert
 
 	//------------------------------------------------------------ mochila
 
-	/// <summary>An object of the backpack; Equipar, Ataque and OutGame objects get the use button (BotonUsarObjeto on Button.IdObject).</summary>
+	/// <summary>An object of the backpack; Equipar, Ataque, OutGame objects and eggs (Huevos) get the use button (BotonUsarObjeto on Button.IdObject).</summary>
 	public static void showAlertUsar(string descripcion, int id, string categoria)
 	{
 		GameObject alerta = Dialogo("AlertasUsar", Delante(5), descripcion != string.Empty ? descripcion : IdiomaManager.GetTextMulti("OBJECT_DESCRIPTION_" + id, 30), "Cancelar");
 		Texto(alerta, "AlertRect/Nombre", IdiomaManager.GetText("OBJECT_TITLE_" + id));
 		Imagen(alerta, "AlertRect/Objeto", "Objetos/" + id);
-		if (categoria == "Equipar" || categoria == "Ataque" || categoria == "OutGame")
+		if (categoria == "Equipar" || categoria == "Ataque" || categoria == "OutGame" || categoria == "Huevos")
 		{
 			Boton<Button>(alerta, "AlertRect/HubBotFonCoint", "BotonUsarObjeto", IdiomaManager.GetText(categoria == "Equipar" ? "EquiparObjeto" : "UsarObjeto"));
 		}
+	}
+
+	/// <summary>The egg id to hatch: its PulsoHuevo button AlertRect/Huevo hatches it and closes the dialog, which it finds by the name AlertUsarHuevo.</summary>
+	public static void ShowAlertUsarHuevo(int id)
+	{
+		GameObject alerta = Crear("AlertUsarHuevo", Delante(4));
+		alerta.name = "AlertUsarHuevo";
+		Texto(alerta, "AlertRect/Nombre", IdiomaManager.GetText("OBJECT_TITLE_" + id));
+		Boton<PulsoHuevo>(alerta, "AlertRect/Huevo", "Untagged", null).IdObjeto = id;
 	}
 
 	/// <summary>The pet already holds an object: change it, take it off or cancel (CambiarObjeto on mascota).</summary>

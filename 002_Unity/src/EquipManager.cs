@@ -338,6 +338,7 @@ public class EquipManager : MonoBehaviour {
 					GameObject bpp = GameObject.Find("Equipo/BaseInfoPet/InfoPet"+(i+1));
 					if(bpp!=null){
 						bpp.renderer.material.mainTexture = (Texture)Resources.Load("Equipo/info");
+						bpp.GetComponent<InfoVerFicha>().PosPet = i;
 					}
 					if(bpi!=null){
 						bpi.GetComponent<TextMesh>().text = (i+1).ToString();

@@ -408,12 +408,13 @@ public class JuegoManager : Behaviour
 		gameObject4.GetComponent<TextMesh>().text = string.Empty + UsersManager.Player.Fichas;
 		MovimientoTerreno.CrearBotones();
 		// Scripts the scene holds: the adventure's cell grid on FondoTiles, the joystick's manager,
-		// the grass effect and the battle's two experience bars.
+		// the grass effect, the battle's two experience bars and the team screen's camera script.
 		GameObject.Find("FondoTiles").GetComponent<DuplicarTiles>();
 		GameObject.Find("Joystick").GetComponent<BotonesZonaManager>();
 		GameObject.Find("Herb").GetComponent<MovHierb>();
 		GameObject.Find("Batalla/NewExpNueva/AlertExp").GetComponent<Button>();
 		GameObject.Find("Batalla/NewExpEnemy/AlertExp").GetComponent<Button>();
+		GameObject.Find("Main Camera").GetComponent<clickpet>();
 		JuegoManager.CalcularAfinidades();
 		// Each entry is a '#'-separated record: a kind ("Rival" or "Elemento"), three numeric
 		// fields and a name. Readers split on '#', so the field count has to stay at five.

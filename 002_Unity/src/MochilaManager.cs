@@ -35,7 +35,8 @@ public class MochilaManager : MonoBehaviour {
 		}
 		int ContObjetos = 0;
 		for (int i = 0; i < UsersManager.Player.Objetos.Length; i++) {
-			if(UsersManager.Player.Objetos[i].Categoria == ApartadoMochila && UsersManager.Player.Objetos[i].Quantity > 0){
+			// Eggs (Huevos), used out of battle, are listed with the OutGame items.
+			if((UsersManager.Player.Objetos[i].Categoria == ApartadoMochila || ApartadoMochila == "OutGame" && UsersManager.Player.Objetos[i].Categoria == "Huevos") && UsersManager.Player.Objetos[i].Quantity > 0){
 				ObjetosGuardados [ContObjetos] = UsersManager.Player.Objetos [i];
 				ContObjetos++;
 			}

@@ -54,12 +54,13 @@ public class Objeto : Behaviour
 
     /// <summary>
     /// Copies the item data and references; Quantity, VaueName, Icono and the text objects are not
-    /// copied.
+    /// copied. The player's copy of an item of the table's category "Attacks" takes the backpack's
+    /// name for it, "Ataque".
     /// </summary>
     public Objeto(Objeto obje)
     {
         this.Id = obje.Id;
-        this.Categoria = obje.Categoria;
+        this.Categoria = obje.Categoria == "Attacks" ? "Ataque" : obje.Categoria;
         this.Nombre = obje.Nombre;
         this.Descripcion = obje.Descripcion;
         this.Caracter1 = obje.Caracter1;

@@ -2800,11 +2800,15 @@ public class Pet
 				Debug.Log ("############## ObjInUse : "+UsersManager.Player.Pets[Button.ObjInUse].Name);
 				Button.LlamadorAlertas="MochilaPets";
 				Button.TmpObjectAtt = posObjeto;
-				GameObject tmpNewAttack = Alert.AlertNewAttack (UsersManager.Player.Pets[Button.ObjInUse], ataqueComprado, 7, "AlertAttack", 0, 0, Button.ObjInUse, false);
+				// Out of battle: the attack goes to the player's pet (desdeEquip), as the level-up's below.
+				GameObject tmpNewAttack = Alert.AlertNewAttack (UsersManager.Player.Pets[Button.ObjInUse], ataqueComprado, 7, "AlertAttack", 0, 0, Button.ObjInUse, true);
 				tmpNewAttack.transform.Find("Alert").animation.Play("EnterNewAttack");
 				
 				UsersManager.Player.RestarObject(posObjeto);
 				ObjectsManager.RecargarMochila(5);
+			} else if(ObjetoRequest.Categoria == "Huevos") {
+				// The egg is spent when it hatches (PulsoHuevo).
+				Alert.ShowAlertUsarHuevo(ObjetNum);
 			} else if(ObjetoRequest.Categoria == "OutGame" && ObjetoRequest.Caracter1 == "LevelUp") {
 				if(ObjetoRequest.Caracter2 == "AT") {
 					int ant = this.AT;

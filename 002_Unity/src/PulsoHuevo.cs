@@ -84,6 +84,9 @@ public class PulsoHuevo : MonoBehaviour {
 			objTemporal.Caracter2 = petsTemporal.ColorCazado.ToString();
 			objTemporal.Caracter3 = DameBola.ToString();
 			
+			// The egg is spent once, before DamePremio saves the new pet.
+			UsersManager.Player.RestarObject(UsersManager.Player.TieneObjetoDameID(IdObjeto));
+			ObjectsManager.RecargarMochila(0);
 			objTemporal.DamePremio(0f);
 			
 		}

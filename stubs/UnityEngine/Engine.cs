@@ -20,6 +20,8 @@ namespace UnityEngine
         static Type[] gameTypes;
         /// <summary>Names of objects the game made and destroyed: Find makes no blank for them, as the scene never held them.</summary>
         internal static readonly HashSet<string> gone = new HashSet<string>();
+        /// <summary>Names that the game's code gives the objects it makes (the shop's panels, Tienda/PrefabObj): Find makes no blank for them, as the scene never held them.</summary>
+        static readonly HashSet<string> made = new HashSet<string> { "ObjTienda1", "ObjTienda2", "ObjTienda3", "ObjTienda4", "ObjTienda5", "ObjTienda6" };
 
         /// <summary>Where the screen (TextMesh texts, opened links) is printed.</summary>
         public static TextWriter Screen = Console.Out;
@@ -65,7 +67,7 @@ namespace UnityEngine
             if (found != null || path.EndsWith("(Clone)")) return found; // a clone is Instantiate's, never the scene's
             string[] parts = path.TrimStart('/').Split('/');
             GameObject root = roots.FirstOrDefault(r => r.name == parts[0] && r.activeInHierarchy);
-            if (root == null && gone.Contains(parts[0])) return null;
+            if (root == null && (gone.Contains(parts[0]) || made.Contains(parts[0]))) return null;
             root = root ?? new GameObject(parts[0]) { blank = true };
             return parts.Length == 1 ? root : root.transform.Find(string.Join("/", parts.Skip(1))).gameObject;
         }
