@@ -74,7 +74,7 @@ public class AvatarTests
     }
 
     [Fact]
-    public void SavingTheCustomizeScreenStoresTheChosenColoursAndCostsDiamondsAfterTheFirst()
+    public void SavingTheCustomizeScreenStoresTheTappedColoursCostsDiamondsAfterTheFirstAndIsRefusedWithTooFew()
     {
         Sandbox.Run(static () =>
         {
@@ -83,18 +83,27 @@ public class AvatarTests
             PlayerPrefs.SetInt("AdventuresOfTerapetsPrimeraVez", 1);
             PlayerPrefs.SetInt("AdventuresOfTerapetsPrimeraVezCustomize", 1);
             NuevoJugador.Arrancar();
-            Juego.Tocar("Customizacion", "BotonesMenu");
+            Juego.Tocar("FondoMenuV2/Customizacion", "BotonesMenu");
             Assert.Contains("[Customize/TxtDiam] " + JuegoManager.PrecioDiamantesCustomize, Juego.Pantalla);
-            AccionesBotones.NumColorPelo = 6;
-            AccionesBotones.NumColorRopa = 10;
-            AccionesBotones.NumColorPupila = 5;
+            // Hair colour 3 of 8 steps past the last back to 0; clothes colour 7 goes to 8.
+            for (int i = 0; i < 5; i++) Juego.Tocar("Customize/ColorPelo", "AccionesBotones", null, 1);
+            Juego.Tocar("Customize/ColorRopa", "AccionesBotones", null, 1);
+            Assert.Equal(PersonajesManager.ColoresPelos[0], GameObject.Find("PersonajeC/Pelo").renderer.material.color);
             Juego.Limpiar();
             NuevoJugador.GuardarCustomize();
-            Assert.Equal("0003020104050210060504050609", NuevoJugador.Avatar);
-            Assert.Equal(PersonajesManager.ColoresPelos[6], GameObject.Find("PersonajeC/Pelo").renderer.material.color);
+            Assert.Contains(" " + JuegoManager.PrecioDiamantesCustomize + " Diamonds?", Juego.Pantalla);
+            Assert.Equal("0003020104050208000504020609", NuevoJugador.Avatar);
             int quedan = 40 - JuegoManager.PrecioDiamantesCustomize;
             Assert.Contains("[HubUsuario/HubDiamDats] " + quedan, Juego.Pantalla);
             Assert.StartsWith("0," + quedan + ",", PlayerPrefs.GetString("MascotasTerapets"));
+            Juego.Tocar("FondoMenuV2/Customizacion", "BotonesMenu");
+            Juego.Tocar("Customize/ColorPelo", "AccionesBotones");
+            Juego.Limpiar();
+            Juego.Tocar("Customize/Aceptar", "AccionesBotones");
+            Assert.Contains("[AlertasObtenerTeraCoins(Clone)/AlertRect/AlertTextTeraCoint] " + IdiomaManager.GetText("MasDiamantes"), Juego.Pantalla);
+            Assert.DoesNotContain("AlertasEstasSeguro", Juego.Pantalla);
+            Assert.Equal(quedan, UsersManager.Player.Fichas);
+            Assert.Equal("0003020104050208000504020609", NuevoJugador.Avatar);
         });
     }
 

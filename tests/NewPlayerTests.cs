@@ -13,11 +13,10 @@ static class NuevoJugador
         Juego.Tocar("Joystick", "BotonesZonaManager");
     }
 
-    /// <summary>Confirms the customize screen on its "are you sure" dialog. Nothing in the code opens
-    /// that dialog for the customize screen, so the type its save button would set (1) is set here.</summary>
+    /// <summary>Saves the customize screen: its accept button, then the confirm button of the "are you sure" dialog it opens.</summary>
     public static void GuardarCustomize()
     {
-        BtnEstasSeguro.tipoSG = 1;
+        Juego.Tocar("Customize/Aceptar", "AccionesBotones");
         Juego.Tocar("AlertasEstasSeguro(Clone)/AlertRect/HubBotFonCoint", "BtnEstasSeguro");
     }
 
@@ -29,6 +28,37 @@ static class NuevoJugador
 
 public class NewPlayerTests
 {
+    /// <summary>The avatar's description with the colour at id stepped once through its palette of that size.</summary>
+    static string ConColor(string c, int id, int maximo) { return c.Substring(0, id) + ((int.Parse(c.Substring(id, 2)) + 1) % maximo).ToString("00") + c.Substring(id + 2); }
+
+    [Fact]
+    public void ANewPlayerSavesAColouredAvatarFreeChoosesAPetInTheStoryAndReachesTheMenu()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            Engine.RunFrames(5);
+            Juego.Tocar("Idiomas/es", "BotonIdioma");
+            string avatar = ConColor(ConColor(AccionesBotones.CadenaInicial, PersonajesManager.IdInArrayColorPelo, PersonajesManager.MaximoColorPelo), PersonajesManager.IdInArrayColorRopa, PersonajesManager.MaximoColorRopa);
+            Juego.Tocar("Customize/ColorPelo", "AccionesBotones");
+            Juego.Tocar("Customize/ColorRopa", "AccionesBotones");
+            Assert.Equal(PersonajesManager.ColoresRopa[int.Parse(avatar.Substring(PersonajesManager.IdInArrayColorRopa, 2))], GameObject.Find("PersonajeC/Ropa").renderer.material.color);
+            Juego.Tocar("Customize/Aceptar", "AccionesBotones");
+            Assert.Contains(" 0 Diamantes?", Juego.Pantalla);
+            Juego.Tocar("AlertasEstasSeguro(Clone)/AlertRect/HubBotFonCoint", "BtnEstasSeguro");
+            Assert.Equal(avatar, NuevoJugador.Avatar);
+            NuevoJugador.Pasar();
+            NuevoJugador.Pasar();
+            Juego.Tocar("HistoriaPrefb/SetPet(Clone)/SelPet1", "SeleccionaPet");
+            Juego.Tocar("AlertasSeguroSelPet(Clone)/AlertRect/HitHistoriaBtnAceptar", "AceptarPet");
+            for (int paso = 4; paso <= 6; paso++) NuevoJugador.Pasar();
+            Assert.Equal("Menu", JuegoManager.Pantalla);
+            Assert.Equal(JuegoManager.Menu_Position.x, Camera.main.transform.position.x);
+            Assert.StartsWith("0," + JuegoManager.FichasAlEmpezar + ",0,0,0,0##1#1,", PlayerPrefs.GetString("MascotasTerapets"));
+            Assert.Equal(avatar, NuevoJugador.Avatar);
+        });
+    }
+
     [Fact]
     public void ANewPlayerPicksTheFirstPetOnTheStorysConfirmDialog()
     {

@@ -53,6 +53,47 @@ public class AccionesBotones : MonoBehaviour {
 	}
 
 	/// <summary>
+	/// The customize screen's buttons, children of the Customize prefab named by what they do:
+	/// Aceptar, and ColorPiel, ColorPelo, ColorRopa, ColorPupila, ColorZapatillas, ColorPantalon.
+	/// </summary>
+	void OnMouseDown()
+	{
+		if(transform.name == "Aceptar")
+		{
+			// Only a later customize is paid (see GuardarCustomize); its price is checked against
+			// Fichas here, and paying waits for the confirmation alert, as EstilosColores does.
+			bool pago = PlayerPrefs.HasKey("AdventuresOfTerapetsPrimeraVezCustomize");
+			if(pago && UsersManager.Player.Fichas < JuegoManager.PrecioDiamantesCustomize)
+			{
+				Alert.showAlertObtenerTeraCoins();
+			}
+			else
+			{
+				// tipoSG 1 is the type BtnEstasSeguro gets for this purchase.
+				BtnEstasSeguro.tipoSG = 1;
+				GameObject AlertaSG = (GameObject)Instantiate(Resources.Load("Alertas/AlertasEstasSeguro"), JuegoManager.Customize_Position, Quaternion.Euler(0,0,0));
+				AlertaSG.transform.Find ("AlertRect/AlertBtnTextCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Aceptar");
+				string mtexto = IdiomaManager.GetText("CompraEstilo");
+				mtexto = mtexto.Replace("#TipoCompra#",IdiomaManager.GetText("CambioPersonaje"));
+				mtexto = mtexto.Replace("#NumeroDiamantes#",(pago ? JuegoManager.PrecioDiamantesCustomize : 0).ToString());
+				AlertaSG.transform.Find ("AlertRect/AlertTextTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetTextMultiConString(mtexto,19);
+				AlertaSG.transform.Find ("AlertRect/CancelTxtTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Cancelar");
+				AlertaSG.transform.Find ("AlertRect").animation.Play("EnterNewAlerts");
+			}
+			return;
+		}
+		// Each colour button steps its index through its palette, back to 0 after the last.
+		if(transform.name == "ColorPiel") NumColorPiel = (NumColorPiel + 1) % PersonajesManager.MaximoColorPiel;
+		else if(transform.name == "ColorPelo") NumColorPelo = (NumColorPelo + 1) % PersonajesManager.MaximoColorPelo;
+		else if(transform.name == "ColorRopa") NumColorRopa = (NumColorRopa + 1) % PersonajesManager.MaximoColorRopa;
+		else if(transform.name == "ColorPupila") NumColorPupila = (NumColorPupila + 1) % PersonajesManager.MaximoColorPupilas;
+		else if(transform.name == "ColorZapatillas") NumColorZapatillas = (NumColorZapatillas + 1) % PersonajesManager.MaximoColorZapatillas;
+		else if(transform.name == "ColorPantalon") NumColorPantalon = (NumColorPantalon + 1) % PersonajesManager.MaximoColorPantalon;
+		else return;
+		IniciarColores();
+	}
+
+	/// <summary>
 	/// The game's boy/girl choice follows the avatar's sex ("00" is a girl).
 	/// </summary>
 	public static void OpcionesChicoChica()
