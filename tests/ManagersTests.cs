@@ -69,16 +69,20 @@ public class ManagersTests
             Assert.Equal(1f, libro.Find("Pos1").renderer.material.color.r);
             Assert.Equal(0f, libro.Find("Pos2").renderer.material.color.r);
             Juego.Limpiar();
-            // The arrow starts the page turn; the turn's animation event loads the next page.
+            // On the first page the left arrow turns nothing.
+            Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMenosPets", "Button", "MostrarMenosPets");
+            Assert.DoesNotContain("NamePet]", Juego.Pantalla);
+            // The arrow turns the page: it is blanked, then the next page is drawn.
             Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMasPets", "Button", "MostrarMasPets");
             Assert.Contains("[FondoBiblio/MascotasLibreria/Pos1/NamePet] " + System.Environment.NewLine, Juego.Pantalla);
-            GameObject.Find("FondoBiblio").SendMessage("CargarPaginaPosterior");
             Assert.Contains("[FondoBiblio/MascotasLibreria/Pos2/NamePet] 14. Muzix", Juego.Pantalla);
             Assert.Equal(0f, libro.Find("Pos1").renderer.material.color.r);
             Assert.Equal(1f, libro.Find("Pos2").renderer.material.color.r);
+            // While the page is still being drawn, the arrows turn nothing.
             Juego.Limpiar();
-            Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMenosPets", "Button", "MostrarMenosPets", 90);
-            GameObject.Find("FondoBiblio").SendMessage("CargarPaginaAnterior");
+            Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMenosPets", "Button", "MostrarMenosPets", 60);
+            Assert.DoesNotContain("NamePet]", Juego.Pantalla);
+            Juego.Tocar("FondoBiblio/MascotasLibreria/BotonMenosPets", "Button", "MostrarMenosPets");
             Assert.Contains("[FondoBiblio/MascotasLibreria/Pos1/NamePet] 1. Funu", Juego.Pantalla);
             Assert.Equal(1f, libro.Find("Pos1").renderer.material.color.r);
         });

@@ -7,17 +7,6 @@ using Xunit;
 /// </summary>
 public class MenuTests
 {
-    /// <summary>The settings panel's buttons, each with the ConfigBot the panel holds (all start as it opens).</summary>
-    static readonly string[] BotonesConfig = { "SonidoSi", "EfectosSi", "IdiomaMas", "IdiomaMenos", "BotGrabar", "BotCancel", "IdiomaTex" };
-
-    /// <summary>Opens the newer menu's settings panel with its buttons, and waits out the camera.</summary>
-    static void AbrirConfig()
-    {
-        Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
-        foreach (string boton in BotonesConfig) Program.Scene("Configuration/" + boton, "ConfigBot", null);
-        Engine.RunFrames(1);
-    }
-
     static float CamaraX { get { return JuegoManager.camara1.transform.position.x; } }
 
     /// <summary>A tap on a menu entry or back arrow, a second and a little more (a camera move takes 32 frames); then its screen and camera.</summary>
@@ -152,26 +141,29 @@ public class MenuTests
         {
             Juego.Arrancar();
             Engine.RunFrames(5);
-            AbrirConfig();
+            Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
             Assert.Contains("[Configuration/Txt_SONIDO] " + IdiomaManager.GetText("TxtSonidos"), Juego.Pantalla);
             Assert.Equal(JuegoManager.Configuration_Position.x, CamaraX);
             Juego.Tocar("Configuration/SonidoSi");
             Juego.Tocar("Configuration/EfectosSi");
-            // The arrows play the flag's clip, whose event steps the language on the flag's ConfigBot.
             Juego.Tocar("Configuration/IdiomaMenos");
-            GameObject.Find("Configuration/IdiomaTex").SendMessage("MinusIdioma");
             Juego.Limpiar();
-            Juego.Tocar("Configuration/BotGrabar");
+            Juego.Tocar("Configuration/BotGrabar", null, null, 35);
             Assert.Equal(1, PlayerPrefs.GetInt("Sonidos"));
             Assert.Equal(1, PlayerPrefs.GetInt("Efectos"));
             Assert.Equal("es", PlayerPrefs.GetString("LenguageType"));
             Assert.Contains("[FondoMenuV2/ModosJuego/JugarAventuraText] Aventura", Juego.Pantalla);
             Assert.Equal(JuegoManager.Menu_Position.x, CamaraX);
+            Ir("FondoMenuV2/Hospital", "BotonesMenu", null, "Hospital", JuegoManager.Hospital_Position.x);
+            Ir("PantallaHospital/ArrowBack", "Button", "ArrowBackHospital", "Menu", JuegoManager.Menu_Position.x);
 
-            Engine.RunFrames(5);
+            // Cancel restores the saved toggle and returns to the menu, whose entries answer.
             Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
             Juego.Tocar("Configuration/SonidoSi");
-            Juego.Tocar("Configuration/BotCancel");
+            Ir("Configuration/BotCancel", null, null, "Menu", JuegoManager.Menu_Position.x);
+            Ir("FondoMenuV2/Libreria", "BotonesMenu", null, "Biblioteca", JuegoManager.Biblioteca_Position.x);
+            Ir("FondoBiblio/ArrowBack", "Button", "ArrowBackBiblio", "Menu", JuegoManager.Menu_Position.x);
+            Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
             Juego.Tocar("Configuration/BotGrabar", null, null, 35);
             Assert.Equal(1, PlayerPrefs.GetInt("Sonidos"));
         });
@@ -184,12 +176,12 @@ public class MenuTests
         {
             Juego.Arrancar(SystemLanguage.Spanish);
             Engine.RunFrames(5);
-            AbrirConfig();
+            Juego.Tocar("FondoMenuV2/Config", "BotonesMenu");
             GameObject flag = GameObject.Find("Configuration/IdiomaTex");
-            flag.SendMessage("MinusIdioma");
+            Juego.Tocar("Configuration/IdiomaMenos");
             Assert.Equal("de", flag.transform.parent.GetComponent<Config>().Idioma);
-            flag.SendMessage("MoreIdioma");
-            flag.SendMessage("MoreIdioma");
+            Juego.Tocar("Configuration/IdiomaMas");
+            Juego.Tocar("Configuration/IdiomaMas");
             Assert.Equal("en", flag.transform.parent.GetComponent<Config>().Idioma);
             Juego.Tocar("FondoMenuV2/Hospital", "BotonesMenu");
             Juego.Tocar("Configuration/SonidoSi");

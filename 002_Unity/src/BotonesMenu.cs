@@ -76,6 +76,8 @@ public class BotonesMenu : MonoBehaviour {
                 // the same name "Configuration" as any earlier one.
                 GameObject Config = (GameObject)Instantiate(Resources.Load("Prefabs/Configuracion"), new Vector3(164f, 0f, 16.6f), Quaternion.Euler(90, 180, 0));
                 Config.transform.name = "Configuration";
+                // The prefab holds a ConfigBot on each button and on the language flag; all start as it opens.
+                foreach (string Boton in new string[] { "SonidoSi", "EfectosSi", "IdiomaMas", "IdiomaMenos", "BotGrabar", "BotCancel", "IdiomaTex" }) Config.transform.Find(Boton).GetComponent<ConfigBot>();
                 // Find returns null when a child is missing, so a renamed child in the prefab
                 // makes .gameObject throw here.
                 GameObject TxtSalvar = Config.transform.Find("Salvartxt").gameObject;

@@ -698,6 +698,9 @@ public class Button : MonoBehaviour
                     // clears the page it shows.
                     GameObject BiblioCanvas = UnityEngine.Object.Instantiate(Resources.Load("Alertas/BiblioPage2"), new Vector3(243.0583f, -0.2704174f, 10), Quaternion.Euler(90, 180, 0)) as GameObject;
                     BiblioCanvas.transform.Find("Page2").GetComponent<Biblioteca>().BorrarDatos();
+                    // The page turn's clip events load the previous page and then remove the turning page.
+                    GameObject.Find("FondoBiblio").SendMessage("CargarPaginaAnterior");
+                    BiblioCanvas.transform.Find("Page2").SendMessage("DeletePaginas");
                 }
             }
             if (this.gameObject.tag == "MostrarMasPets")
@@ -713,6 +716,9 @@ public class Button : MonoBehaviour
                 {
                     GameObject BiblioCanvas = UnityEngine.Object.Instantiate(Resources.Load("Alertas/BiblioPage1"), new Vector3(248.3872f, 0.1530791f, 10), Quaternion.Euler(90, 180, 0)) as GameObject;
                     BiblioCanvas.transform.Find("Page1").GetComponent<Biblioteca>().BorrarDatos();
+                    // The page turn's clip events load the next page and then remove the turning page.
+                    GameObject.Find("FondoBiblio").SendMessage("CargarPaginaPosterior");
+                    BiblioCanvas.transform.Find("Page1").SendMessage("DeletePaginas");
 
                 }
             }

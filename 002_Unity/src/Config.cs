@@ -58,7 +58,7 @@ public class Config : MonoBehaviour
 				}
 				
 				// Coming from the adventure, the adventure screen is restored and the flag
-				// cleared; otherwise only the camera returns to the menu.
+				// cleared; otherwise the camera and the screen return to the menu.
 				if(JuegoManager.DesdeAventure)
 				{
 				JuegoManager.MoveCamera(JuegoManager.Aventura_Position, 5);
@@ -69,6 +69,7 @@ public class Config : MonoBehaviour
 				else
 				{
 				JuegoManager.MoveCamera(JuegoManager.Menu_Position, 5);
+				JuegoManager.Pantalla = "Menu";
 				}
 				Grabar = false;
 			}
@@ -115,6 +116,7 @@ public class Config : MonoBehaviour
 				else
 				{
 				JuegoManager.MoveCamera(JuegoManager.Menu_Position, 5);
+				JuegoManager.Pantalla = "Menu";
 				}
 				Cancel = false;
 			}  

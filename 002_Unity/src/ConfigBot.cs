@@ -152,15 +152,16 @@ public class ConfigBot : MonoBehaviour
 		if(transform.name == "IdiomaMas")
 		{
 			GameObject Main_Camera_z = GameObject.Find("IdiomaTex");
-			// The arrows only play an animation; MoreIdioma or MinusIdioma are then called by
-			// name, likely from events in those clips.
+			// The clip's event steps the language (MinusIdioma on the other arrow); called where it fires.
 			Main_Camera_z.animation.Play("MoreIdiomas");
+			MoreIdioma();
 		}
 		
 		if(transform.name == "IdiomaMenos")
 		{
 			GameObject Main_Camera_z = GameObject.Find("IdiomaTex");
 			Main_Camera_z.animation.Play("MinusIdiomas");
+			MinusIdioma();
 		}
 		
 		if(transform.name == "BotGrabar")

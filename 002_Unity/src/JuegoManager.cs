@@ -397,6 +397,8 @@ public class JuegoManager : Behaviour
 		JuegoManager.TiempoTranscurrido = Time.realtimeSinceStartup - JuegoManager.TiempoTranscurridoInicio;
 		JuegoManager.TiempoTranscurridoInicio = Time.realtimeSinceStartup;
 		DesafiosManager.LoadDesafios();
+		// The weekly event: the saved one, its wins and the menu's event button with its countdown.
+		EventosManager.Inicializar(GameObject.Find("FondoMenuV2/ModosJuego/JugarExtremeCierraEnText").GetComponent<TextMesh>());
 		JuegoManager.TiempoTranscurrido = Time.realtimeSinceStartup - JuegoManager.TiempoTranscurridoInicio;
 		GameObject gameObject = GameObject.Find("HubVicDats");
 		gameObject.GetComponent<TextMesh>().text = string.Empty + UsersManager.Player.victorias;
