@@ -67,7 +67,7 @@ public class BattleTests
     }
 
     [Fact]
-    public void AWildBattleLostSendsThePlayerToTheHospitalAndIsSaved()
+    public void ABattleLostWildOrToATrainerSendsThePlayerToTheHospitalCountedOnceAndSaved()
     {
         Sandbox.Run(static () =>
         {
@@ -80,6 +80,20 @@ public class BattleTests
             guardado.LoadDataGamePrefs();
             Assert.Equal(0, guardado.Pets[0].PS);
             Assert.Equal(1, guardado.combates);
+        });
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 10, 2);
+            Aventura.Entrar();
+            UsersManager.Player.Pets[0].PS = 1;
+            Aventura.Mover(0, -1, 0);
+            Assert.Equal("fight", BattleManager.tipozona);
+            Engine.RunFrames(100);
+            Atacar();
+            Assert.Equal("Hospital", JuegoManager.Pantalla);
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(new[] { 0, 1 }, new[] { guardado.victorias, guardado.combates });
         });
     }
 
@@ -117,6 +131,7 @@ public class BattleTests
             Assert.Equal("Captura", JuegoManager.Pantalla);
             Tocar(true);
             Assert.Contains("[infoFicha/NumeroPet] " + salvaje.id_pet + ". " + salvaje.Name, Juego.Pantalla);
+            Assert.Contains("[AlertasDesafio(Clone)/AlertRect/AlertTextTeraCoint] " + Configuration.Desafios[2].Titulo, Juego.Pantalla);
             User guardado = new User();
             guardado.LoadDataGamePrefs();
             Assert.Equal(salvaje.id_pet, guardado.Pets[1].id_pet);
@@ -180,6 +195,9 @@ public class BattleTests
             Engine.RunFrames(30);
             Assert.Equal(IdiomaManager.GetText("AlertDinero").Replace("#Dinero#", "5"), Ultimo("NewDinero(Clone)/AlertMoney/Texto_0"));
             Juego.Tocar("NewDinero(Clone)/AlertMoney", frames: 120);
+            // The money panel is gone, counted once: the experience panel comes next.
+            Assert.Null(Engine.Lookup("NewDinero(Clone)"));
+            Assert.Contains("[Batalla/NewExpNueva/AlertExp/Texto_0] ", Juego.Pantalla);
             Juego.Tocar("NewLastAlert(Clone)/LastAlert");
             Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
             User guardado = new User();
@@ -317,6 +335,9 @@ public class AdventureTests
             Objeto cogido = UsersManager.Player.Objetos[0];
             Assert.Contains(cogido.Id.ToString(), ZonesManager.getZonaWithID(30).ObjetosZona.Split(','));
             Assert.Equal("1,12,8", PlayerPrefs.GetString("AdventureOfTerapetsFinales"));
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(1, guardado.Objetos[guardado.TieneObjetoDameID(cogido.Id)].Quantity);
             Aventura.Mover(-1, 0);
             Aventura.Mover(1, 0);
             Assert.Equal(1, cogido.Quantity);

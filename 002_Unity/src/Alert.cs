@@ -199,10 +199,10 @@ public static class Alert
 		Confirmar("AlertasCurarTeraCoins", texto, textoBoton, "PagarConTeraCoins");
 	}
 
-	/// <summary>Not enough coins for a tournament: the button opens the diamonds dialog (ObternerTeraCoins).</summary>
+	/// <summary>Not enough coins for a tournament: the button changes diamonds for coins (CambiarTeraCoins).</summary>
 	public static void showAlertasObtenTeraCoins2(string texto, string textoBoton)
 	{
-		Confirmar("AlertasObtenTeraCoins2", texto, textoBoton, "ObternerTeraCoins");
+		Confirmar("AlertasObtenTeraCoins2", texto, textoBoton, "CambiarTeraCoins");
 	}
 
 	/// <summary>

@@ -1903,9 +1903,6 @@ public class BattleManager {
                 if (tipozona == "fight")
                 {
 
-                    // A lost "fight" adds 1 to the combat count here and 1 more just below, so it
-                    // counts twice.
-                    usuario.combates += 1;
                     if (PulsarTutorial.transform.Find("DialogoTutorial").GetComponent<BotonesTutorial>().TutorialNum == 14)
                     {
 

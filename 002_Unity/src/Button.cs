@@ -654,6 +654,22 @@ public class Button : MonoBehaviour
                 HospitalManager.MostrandoAlertCurar = false;
                 UnityEngine.Debug.Log("LA DESACTIVO AQUI");
             }
+            // The coin exchange offered for a tournament; short of diamonds, the get-more-diamonds dialog.
+            if (this.gameObject.tag == "CambiarTeraCoins")
+            {
+                this.gameObject.transform.parent.animation.Play("ExitNewAttack2");
+                if (UsersManager.Player.Fichas < Configuration.FichasCambioTeraCoins)
+                {
+                    Alert.showAlertCurar(IdiomaManager.GetTextMulti("NoTienesDiamantes", 30), IdiomaManager.GetTextMulti("MasDiamantes", 15));
+                }
+                else
+                {
+                    UsersManager.Player.RestarDiamantes(Configuration.FichasCambioTeraCoins);
+                    UsersManager.Player.dinero += Configuration.TeraCoinsCambioTeraCoins;
+                    JuegoManager.ActualizarHud();
+                    UsersManager.guardaPlayerGamePref();
+                }
+            }
             if (this.gameObject.tag == "ObternerTeraCoinsMenu")
             {
                 // The menu buttons are told apart by object name. HubBotFon3 and HubBotFon4 open
@@ -2079,8 +2095,8 @@ public class Button : MonoBehaviour
                             CaptureManager.AlertPanelOut = true;
                         }
                         this.gameObject.transform.parent.animation.Play("ExitNewAttack");
-                        ActPanels++;
-                        VolverMenuUltimoAlert();
+                        // The exit animation ends with the event that passes the panel and destroys it.
+                        gameObject.SendMessage("ExitPanelMoney");
                         NewAttack = false;
                         Alert.NunPa = Npanels;
 

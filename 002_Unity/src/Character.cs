@@ -849,6 +849,7 @@ public class Character : MonoBehaviour
 						if (CeldaActual.CaracteristicasObjeto != -1 && CeldaActual.CaracteristicasObjeto != 0) {
 								
 								UsersManager.Player.AddObject (CeldaActual.CaracteristicasObjeto);
+								UsersManager.guardaPlayerGamePref();
 								
 								// Mostramos el objeto por facebook:
 								Facebook.instance.graphRequest("/me/adventureofterapets:find?item=http://www.gamestudio.example/terapets2/item-"+CeldaActual.CaracteristicasObjeto+".html", HTTPVerb.POST, (string error, object obj)=>{

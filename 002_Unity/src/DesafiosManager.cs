@@ -53,6 +53,8 @@ public class DesafiosManager:MonoBehaviour {
 					{
 						if (Distpets == Desafios[i].Cantidad)
 						{
+							Alert.showAlertDesafio((string)IdiomaManager.GetText("terapetscatched"),Desafios[i].Titulo, " +" + Desafios[i].Puntos,IdiomaManager.GetText("Puntos"));
+							break;
 						}
 					}
 				}
