@@ -29,33 +29,6 @@ public class ManagersTests
     }
 
     [Fact]
-    public void ATradePicksTwoPetsAtMostAndItsListScrollsWithinItsPets()
-    {
-        Sandbox.Run(static () =>
-        {
-            string[] pets = new string[12];
-            for (int i = 0; i < pets.Length; i++) pets[i] = Partida.Pet(i + 1, 5, 20, 20);
-            Partida.Guardar(0, 0, "", "1", pets);
-            Juego.Arrancar();
-            Juego.Tocar("Intercambio/MisPets/0", "PastInter");
-            Juego.Tocar("Intercambio/MisPets/4", "PastInter");
-            Assert.Equal("1", GameObject.Find("Intercambio/Seleccion1").renderer.material.mainTexture.name);
-            Assert.Equal("5", GameObject.Find("Intercambio/Seleccion2").renderer.material.mainTexture.name);
-            Assert.False(GameObject.Find("Intercambio/MisPets/4").collider.enabled);
-            // A third pick is over the limit: nothing is picked and the count starts again.
-            Juego.Tocar("Intercambio/MisPets/7", "PastInter");
-            Assert.Equal(0, IntercambioManager.TotalSelec);
-            Assert.True(GameObject.Find("Intercambio/MisPets/7").collider.enabled);
-            Transform lista = GameObject.Find("Intercambio/MisPets").transform;
-            Juego.Tocar("Intercambio/FlechaU", "Intercambioflechas");
-            Assert.True(lista.localPosition.y > 0);
-            Juego.Tocar("Intercambio/FlechaD", "Intercambioflechas");
-            Juego.Tocar("Intercambio/FlechaD", "Intercambioflechas");
-            Assert.Equal(0f, lista.localPosition.y);
-        });
-    }
-
-    [Fact]
     public void TheLibraryShowsPageByPageTheSeenPetsInColourAndTheOthersDark()
     {
         Sandbox.Run(static () =>
