@@ -52,8 +52,7 @@ public class AlertTests
             Engine.RunFrames(30);
             Juego.Tocar("EquipoBotonMenu", "BotonesMenu");
             Juego.Tocar("Equipo/BaseInfoPet/InfoPet1", "InfoVerFicha");
-            GameObject.Find("UsarObjeto").GetComponent<Button>().Buttons = 1; // the scene's value: the card's "use object" button
-            Juego.Tocar("UsarObjeto", "Button", "EquipMochila");
+            Juego.Tocar("infoFicha/Usar", "Button", "EquipMochila");
             Juego.Tocar("ScrollBag/Usar");
             Juego.Limpiar();
             Juego.Tocar("AlertasUsar(Clone)/AlertRect/HubBotFonCoint");

@@ -240,6 +240,7 @@ public class BattleTests
             Assert.Contains("[Batalla/NewExpNueva/AlertExp/Texto_0] ", Juego.Pantalla);
             Juego.Tocar("NewLastAlert(Clone)/LastAlert");
             Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            Assert.Null(Engine.Lookup("NewLastAlert(Clone)"));
             User guardado = new User();
             guardado.LoadDataGamePrefs();
             Assert.Equal(new[] { 5, 1, 1 }, new[] { guardado.dinero, guardado.victorias, guardado.combates });

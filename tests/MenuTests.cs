@@ -215,9 +215,12 @@ public class MenuTests
             Assert.Equal(JuegoManager.Customize_Position.x, CamaraX);
             Engine.RunFrames(5);
             Juego.Tocar("Idiomas/en", "BotonIdioma");
-            Juego.Tocar("SelPet2", "SeleccionaPet");
+            NuevoJugador.GuardarCustomize();
+            NuevoJugador.Pasar();
+            NuevoJugador.Pasar();
+            Juego.Tocar("HistoriaPrefb/SetPet(Clone)/SelPet2", "SeleccionaPet");
             Juego.Tocar("AlertasSeguroSelPet(Clone)/AlertRect/HitHistoriaBtnAceptar", "AceptarPet");
-            Assert.Contains("HubDiamDats] 50", Juego.Pantalla);
+            Assert.Contains("[HubUsuario/HubDiamDats] 50", Juego.Pantalla);
             Assert.StartsWith("0,50,", PlayerPrefs.GetString("MascotasTerapets"));
         });
     }

@@ -1820,6 +1820,8 @@ public class Button : MonoBehaviour
                         NewAttack = false;
                         // Alert.NunPa mirrors the panel total after each advance.
                         Alert.NunPa = Npanels;
+                        // The panel's exit animation ends with the event that removes it.
+                        DeleteAlerts();
                     }
                 }
                 else if (AlertsNumber == 7)//ALERTCOMBATE
