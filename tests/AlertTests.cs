@@ -50,9 +50,7 @@ public class AlertTests
             Partida.Guardar(0, 0, "7:2,23:1", "1", Partida.Pet(1, 5, 20, 20));
             Juego.Arrancar();
             Engine.RunFrames(30);
-            Juego.Tocar("EquipoBotonMenu", "BotonesMenu");
-            Juego.Tocar("Equipo/BaseInfoPet/InfoPet1", "InfoVerFicha");
-            Juego.Tocar("infoFicha/Usar", "Button", "EquipMochila");
+            Partida.Ficha(1, "Usar");
             Juego.Tocar("ScrollBag/Usar");
             Juego.Limpiar();
             Juego.Tocar("AlertasUsar(Clone)/AlertRect/HubBotFonCoint");
