@@ -50,7 +50,7 @@ public class AlertTests
             Partida.Guardar(0, 0, "7:2,23:1", "1", Partida.Pet(1, 5, 20, 20));
             Juego.Arrancar();
             Engine.RunFrames(30);
-            Partida.Ficha(1, "Usar");
+            Partida.Ficha(1, "UsarObjeto");
             Juego.Tocar("ScrollBag/Usar");
             Juego.Limpiar();
             Juego.Tocar("AlertasUsar(Clone)/AlertRect/HubBotFonCoint");

@@ -45,7 +45,8 @@ public class BiblioManager : MonoBehaviour {
 	/// Fills the library part of the card of the team pet at PosPet (EquipManager.infopet fills the
 	/// rest): its number and name in the library and the item it holds; that pet is the one the
 	/// card's item buttons act on (Button.ObjInUse, and Button.TieneObjeto when it holds one):
-	/// Usar (Button.Buttons 1) opens the backpack to use an item, Equipar (2) to equip one.
+	/// UsarObjeto (Button.Buttons 1; EquipManager.infopet writes its label) opens the backpack to use
+	/// an item, Equipar (2) to equip one.
 	/// Habilitar switches the card's buttons on (off when an alert comes over it); DesdeEquip tells
 	/// where the card was opened from. An empty slot leaves the card as it is.
 	/// </summary>
@@ -58,7 +59,7 @@ public class BiblioManager : MonoBehaviour {
 			Button.TieneObjeto = MiPet.ObjetoPet.Id != 0;
 			GameObject Ficha = GameObject.Find ("infoFicha");
 			Ficha.transform.Find ("NumeroPet").GetComponent<TextMesh> ().text = MiPet.id_pet + ". " + MiPet.Name;
-			Ficha.transform.Find ("Usar").GetComponent<Button> ().Buttons = 1;
+			Ficha.transform.Find ("UsarObjeto").GetComponent<Button> ().Buttons = 1;
 			Ficha.transform.Find ("Equipar").GetComponent<Button> ().Buttons = 2;
 			if (MiPet.ObjetoPet.Id != 0) {
 				Ficha.transform.Find ("ObjetoPet").renderer.material.mainTexture = Resources.Load ("Objetos/" + MiPet.ObjetoPet.Id) as Texture2D;
