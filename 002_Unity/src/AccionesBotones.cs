@@ -70,15 +70,7 @@ public class AccionesBotones : MonoBehaviour {
 			else
 			{
 				// tipoSG 1 is the type BtnEstasSeguro gets for this purchase.
-				BtnEstasSeguro.tipoSG = 1;
-				GameObject AlertaSG = (GameObject)Instantiate(Resources.Load("Alertas/AlertasEstasSeguro"), JuegoManager.Customize_Position, Quaternion.Euler(0,0,0));
-				AlertaSG.transform.Find ("AlertRect/AlertBtnTextCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Aceptar");
-				string mtexto = IdiomaManager.GetText("CompraEstilo");
-				mtexto = mtexto.Replace("#TipoCompra#",IdiomaManager.GetText("CambioPersonaje"));
-				mtexto = mtexto.Replace("#NumeroDiamantes#",(pago ? JuegoManager.PrecioDiamantesCustomize : 0).ToString());
-				AlertaSG.transform.Find ("AlertRect/AlertTextTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetTextMultiConString(mtexto,19);
-				AlertaSG.transform.Find ("AlertRect/CancelTxtTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Cancelar");
-				AlertaSG.transform.Find ("AlertRect").animation.Play("EnterNewAlerts");
+				EstilosColores.AlertaCompraVenta(1, JuegoManager.Customize_Position, "CambioPersonaje", pago ? JuegoManager.PrecioDiamantesCustomize : 0);
 			}
 			return;
 		}

@@ -53,18 +53,28 @@ public class EstilosColores : MonoBehaviour
 	void AlertaCompraVenta()
 	{
 		// tipoSG 0 is the type BtnEstasSeguro gets for this purchase.
-		BtnEstasSeguro.tipoSG = 0;
-		this.AlertaSG = (GameObject)Instantiate(Resources.Load("Alertas/AlertasEstasSeguro"), JuegoManager.Color_Position, Quaternion.Euler(0,0,0));
+		this.AlertaSG = AlertaCompraVenta(0, JuegoManager.Color_Position, "CambioPet", JuegoManager.PrecioDiamantesCambiarColor);
+	}
+	
+	/// <summary>
+	/// The "are you sure" alert for a purchase (tipo is the BtnEstasSeguro.tipoSG its accept saves
+	/// with; tipoCompra the text key of what is bought); the colour's and the customize screen's.
+	/// </summary>
+	public static GameObject AlertaCompraVenta(int tipo, Vector3 posicion, string tipoCompra, int precio)
+	{
+		BtnEstasSeguro.tipoSG = tipo;
+		GameObject AlertaSG = (GameObject)Instantiate(Resources.Load("Alertas/AlertasEstasSeguro"), posicion, Quaternion.Euler(0,0,0));
 		
-		this.AlertaSG.transform.Find ("AlertRect/AlertBtnTextCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Aceptar");
+		AlertaSG.transform.Find ("AlertRect/AlertBtnTextCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Aceptar");
 		string mtexto = IdiomaManager.GetText("CompraEstilo");
-		mtexto = mtexto.Replace("#TipoCompra#",IdiomaManager.GetText("CambioPet"));
-		mtexto = mtexto.Replace("#NumeroDiamantes#",JuegoManager.PrecioDiamantesCambiarColor.ToString());
+		mtexto = mtexto.Replace("#TipoCompra#",IdiomaManager.GetText(tipoCompra));
+		mtexto = mtexto.Replace("#NumeroDiamantes#",precio.ToString());
 		// The text is split into lines by IdiomaManager with 19 as its parameter.
-		this.AlertaSG.transform.Find ("AlertRect/AlertTextTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetTextMultiConString(mtexto,19);
-		this.AlertaSG.transform.Find ("AlertRect/CancelTxtTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Cancelar");		
+		AlertaSG.transform.Find ("AlertRect/AlertTextTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetTextMultiConString(mtexto,19);
+		AlertaSG.transform.Find ("AlertRect/CancelTxtTeraCoint").GetComponent<TextMesh>().text = IdiomaManager.GetText("Cancelar");		
 		
-		this.AlertaSG.transform.Find ("AlertRect").animation.Play("EnterNewAlerts");
+		AlertaSG.transform.Find ("AlertRect").animation.Play("EnterNewAlerts");
+		return AlertaSG;
 	}
 	
 	/// <summary>
