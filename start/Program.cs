@@ -83,10 +83,12 @@ public static class Program
         Engine.Tap(to);
     }
 
-    /// <summary>The object at that path, with the script and tag that the scene would hold on it where it has none yet.</summary>
+    /// <summary>The object at that path, with the script and tag that the scene would hold on it where it has none yet;
+    /// null (a tap on nothing) where the game has removed it.</summary>
     public static GameObject Scene(string path, string script, string tag)
     {
         GameObject target = GameObject.Find(path);
+        if (target == null) return null;
         if (script != null && target.GetComponent(script) == null) throw new ArgumentException("no script " + script);
         if (tag != null && target.tag == "Untagged") target.tag = tag;
         return target;

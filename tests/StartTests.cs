@@ -46,15 +46,16 @@ public class StartTests
     }
 
     [Fact]
-    public void TapDragAndKeyRunTheFramesTheirCountGivesAndASecondWithout()
+    public void TapDragAndKeyRunTheFramesTheirCountGivesAndASecondWithoutAndATapOnARemovedObjectLandsOnNothing()
     {
         Sandbox.Run(static () =>
         {
             Engine.Screen = TextWriter.Null;
             Debug.Output = TextWriter.Null;
-            Console.SetIn(new StringReader("tap Main 2\ndrag Main Main 3\nkey a 1\nkey a\ntap Main Main\n"));
+            Console.SetIn(new StringReader("tap Main 2\ndrag Main Main 3\nkey a 1\nkey a\ntap Main Main\ntap Idiomas/es BotonIdioma\ntap Customize/Aceptar AccionesBotones\ntap AlertasEstasSeguro(Clone)/AlertRect/HubBotFonCoint BtnEstasSeguro\ntap Customize/Aceptar AccionesBotones\n"));
             Program.Main(new string[0]);
-            Assert.Equal(30 + 2 + 1 + 3 + 1 + 30 + 30, Engine.Frame);
+            // The customize screen is gone once its avatar is saved: a tap on it lands on nothing, and the session goes on.
+            Assert.Equal(30 + 2 + 1 + 3 + 1 + 30 + 30 + 4 * 30, Engine.Frame);
         });
     }
 }
