@@ -166,4 +166,18 @@ public class NewPlayerTests
             Assert.Equal(1, PlayerPrefs.GetInt("AdventuresOfTerapetsPrimeraVez"));
         });
     }
+
+    [Fact]
+    public void AFrenchNewPlayersAvatarConfirmDialogOpensThoughAWordIsLongerThanItsLine()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar(SystemLanguage.French);
+            // "acheter\"Personalisation" is longer than the dialog's 19-character line.
+            var tap = new System.Threading.Thread(() => Juego.Tocar("Customize/Aceptar", "AccionesBotones")) { IsBackground = true };
+            tap.Start();
+            Assert.True(tap.Join(10000), "the confirm dialog's text wrap does not end");
+            Assert.Contains("[AlertasEstasSeguro(Clone)/AlertRect/AlertTextTeraCoint] Estas Es-tu sûr de", Juego.Pantalla);
+        });
+    }
 }

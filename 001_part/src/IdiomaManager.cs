@@ -310,17 +310,16 @@ public class IdiomaManager : MonoBehaviour
             if (c > MaxCaracteres)
             {
                 Rastrea = i;
-                while (Rastrea > 0 && CortaL[Rastrea].ToString() != " ")
+                while (Rastrea > i - c && CortaL[Rastrea].ToString() != " ")
                 {
                     Rastrea--;
                 }
 
-                if (Rastrea != 0)
+                if (Rastrea > i - c && CortaL[Rastrea - 1].ToString() != "\n")
                 {
                     CortaL = CortaL.Insert(Rastrea, "\n");
                 }
-
-                if (Rastrea <= 0)
+                else
                 {
 
                     CortaL = CortaL.Insert(i, "\n");
