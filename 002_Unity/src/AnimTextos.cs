@@ -17,7 +17,7 @@ public class AnimTextos : MonoBehaviour
 		void Update ()
 		{
 				if (ActiveAnimation) {
-						if (gameObject.transform.name != "Texto_Level" || gameObject.transform.name != "Texto_Coins") {
+						if (gameObject.transform.name != "Texto_Level" && gameObject.transform.name != "Texto_Coins") {
 								Value += 0.1f;
 								if (Value >= Cuenta) {
 										gameObject.animation.Play ();
