@@ -128,6 +128,27 @@ public class BattleTests
     }
 
     [Fact]
+    public void MegathunderPlaysItsEffectAndTheTurnGoesOn()
+    {
+        Sandbox.Run(static () =>
+        {
+            // The first pet, knowing Megathunder (attack 61, which item 383 teaches) in its first slot.
+            PlayerPrefs.SetString("LenguageType", "en");
+            PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0##1#1,3,57,16,16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,61:15:1,70:25:3,0:0:0,0:0:0,0:0:0");
+            PlayerPrefs.SetInt("TutorialLeido", 1);
+            Aventura.Guardada(1, 5, 3);
+            Juego.Arrancar();
+            Engine.RunFrames(5);
+            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+            EncuentroSalvaje();
+            UnityEngine.Random.seed = 1;
+            Atacar();
+            Assert.Equal(14, UsersManager.Player.Pets[0].attacks[0].pp);
+            Assert.Equal("luchando", BattleManager.estado);
+        });
+    }
+
+    [Fact]
     public void WithoutTheOcarinaTheCaptureIsRefused()
     {
         Sandbox.Run(static () =>

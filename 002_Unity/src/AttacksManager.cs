@@ -287,7 +287,7 @@ public class AttacksManager : MonoBehaviour {
 		Attacks[58] = new Attack(58,"Volt tackle",4,90,100,20,30,4,2,0,0,0,4,5);
 		Attacks[59] = new Attack(59,"Electrovolt",4,100,90,10,20,0,0,0,0,0,4,1);
 		Attacks[60] = new Attack(60,"Electrical Storm",4,110,90,15,25,0,0,0,0,0,4,2);
-		Attacks[61] = new Attack(61,"Megathunder",4,125,95,15,25,2,10,0,0,0,4,10);
+		Attacks[61] = new Attack(61,"Megathunder",4,125,95,15,25,2,10,0,0,0,4,9);
 		Attacks[62] = new Attack(62,"Ray explosion",4,150,85,20,30,2,20,0,0,0,4,6);
 		Attacks[63] = new Attack(63,"Zeus Thunderbolt",4,175,100,20,30,0,0,0,0,0,4,0);
 		Attacks[64] = new Attack(64,"Thor Hammer",4,200,80,10,20,4,20,0,0,0,4,8);
@@ -640,7 +640,7 @@ public class AttacksManager : MonoBehaviour {
         //Planta exclusivo
 		Attacks[363] = new Attack(363,"Nube de Espinas",5,110,100,20,25,0,0,2,6,15,5,2);
         //Tierra exclusivo
-		Attacks[364] = new Attack(364,"Desprendimiento",7,70,100,15,20,4,20,1,2,10,7,10);
+		Attacks[364] = new Attack(364,"Desprendimiento",7,70,100,15,20,4,20,1,2,10,7,9);
         //Roca exclusivo
 		Attacks[365] = new Attack(365,"Lluvia de Rocas",11,80,100,15,25,0,0,2,6,15,11,1);
         //Veneno exclusivo
