@@ -630,12 +630,16 @@ public class AventuraManager : Behaviour
 		int i = 0;
 		for (int j = 0; j < Cantidad; j++)
 		{
-			// Scans upward from TotalObjetos to the first slot with no live object; there is no
-			// upper bound here, so the scan relies on a free slot existing before index 140.
-			for (i = TotalObjetos; Enemigos[i].Objeto != null; i++)
+			// Scans upward from TotalObjetos to the first slot with no live object; if no free slot
+			// exists before the array end, no more coins are created.
+			for (i = TotalObjetos; i < Enemigos.Length && Enemigos[i].Objeto != null; i++)
 			{
 			}
-			if (TotalObjetos < Enemigos.Length)
+			if (i >= Enemigos.Length)
+			{
+				break;
+			}
+			if (i < Enemigos.Length)
 			{
 				// TotalObjetos is moved to the free slot, so every later loop bounded by
 				// TotalObjetos (MoverEnemigos, ContarEnemigos) also walks over coins and
@@ -663,10 +667,14 @@ public class AventuraManager : Behaviour
 		{
 			// Same free-slot scan as in CrearMonedas; checkpoints take slots after the zone's
 			// spawned objects.
-			for (i = TotalObjetos; Enemigos[i].Objeto != null; i++)
+			for (i = TotalObjetos; i < Enemigos.Length && Enemigos[i].Objeto != null; i++)
 			{
 			}
-			if (TotalObjetos < Enemigos.Length)
+			if (i >= Enemigos.Length)
+			{
+				break;
+			}
+			if (i < Enemigos.Length)
 			{
 				TotalObjetos = i;
 			}
