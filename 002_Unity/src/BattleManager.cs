@@ -256,7 +256,7 @@ public class BattleManager {
         Cely = cely;
         Celid = celid;
 		// NumPetsPorLucha2 greater than 1 selects the two-against-two mode. The code then places
-		// slot 1 of each side beside the current pet.
+		// another slot of each side beside the current pet.
 		NumPetsPorLucha = NumPetsPorLucha2;
         SoundsManager.PlaySound("petedit");//Sonido de pasar de página
 		JuegoManager.Pantalla = "Batalla";
@@ -419,11 +419,11 @@ public class BattleManager {
 			OcarinaOculta.renderer.material.color = new Color(0.5f,0.5f,0.5f,1.0f);
 			
 			
-			// In 2v2 the second fighter on each side is always slot 1, whether or not that pet is
-			// alive.
+			// In 2v2 the second fighter on each side is slot 1 (slot 0 for the user when slot 1 is
+			// already current), whether or not that pet is alive.
 			if (NumPetsPorLucha > 1) //entrenamiento 2vs2
 			{
-				usuario.currentpet2 = 1;
+				usuario.currentpet2 = (usuario.currentpet == 1) ? 0 : 1;
 				usuario.Pets[usuario.currentpet2].position_in_stage = 3;
 				
 				Player2.currentpet2 = 1;
@@ -665,7 +665,7 @@ public class BattleManager {
                 // PetQueLucha1.
                 estado = NextEstado;
 
-                luchar(i);
+                luchar(PetQueLucha1);
 
                 setblankbuttons();
             }
@@ -1224,7 +1224,7 @@ public class BattleManager {
 	public static void sethistory(string texto)
 	{	
 		ContadorCola+=1;
-		HistoriaCola[ContadorCola] = texto;
+		HistoriaCola[(ContadorCola <= 1) ? 1 : ContadorColaActual + ContadorCola - 1] = texto;
         if (ContadorCola <= 1)
         {
             ContadorColaActual = 1;
