@@ -102,14 +102,14 @@ public class BtnPublicar : MonoBehaviour
         else if (Ptipo == "Evolucion")
         {
             string caption = IdiomaManager.GetText("PublicarTituloNuevoEvolucion");
-            // Here Pid is used both as a PetsManager id and as a player pet index.
-            caption = caption.Replace("#TERAPET#", PetsManager.DameMascota(Pid).Name);
+            // Here Pid is a player pet index; the species comes from that pet's id_pet.
+            caption = caption.Replace("#TERAPET#", PetsManager.DameMascota(UsersManager.Player.Pets[Pid].id_pet).Name);
             string name = UsersManager.Player.Pets[Pid].Name;
             string desc = IdiomaManager.GetText("PublicarDescripcionNuevoEvolucion");
-            desc = desc.Replace("#TERAPET#", PetsManager.DameMascota(Pid).Name);
+            desc = desc.Replace("#TERAPET#", PetsManager.DameMascota(UsersManager.Player.Pets[Pid].id_pet).Name);
             desc = desc.Replace("#LEVEL#", UsersManager.Player.Pets[Pid].level.ToString());
             string act = IdiomaManager.GetText("PublicarAccionNuevoEvolucion");
-            act = act.Replace("#TERAPET#", PetsManager.DameMascota(Pid).Name);
+            act = act.Replace("#TERAPET#", PetsManager.DameMascota(UsersManager.Player.Pets[Pid].id_pet).Name);
             Alert.StreamPublishConAlerta(caption, FacebookManager2.url_server + "pets/" + UsersManager.Player.Pets[Pid].id_pet + ".png", name, desc, "Nuevo", "Evolution", Pid.ToString(), act);
         }
         else if (Ptipo == "Pantalla")
