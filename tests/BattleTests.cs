@@ -295,6 +295,38 @@ public class BattleTests
     }
 
     [Fact]
+    public void ABenchPetThatReachesItsEvolutionLevelEvolvesOnceHoweverOftenItsButtonIsTapped()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 5, 3);
+            Juego.Arrancar();
+            UsersManager.Savegamenewuser(1);
+            // Funu (species 1) evolves into Funix (2) at level 16, Funix into Funar (3) at 32.
+            Pet primero = UsersManager.Player.Pets[0];
+            primero.SetLevelAndExp(15);
+            primero.exp = primero.getExpLevel(16) - 1;
+            Pet segundo = PetsManager.DameMascota(5);
+            segundo.SetLevelAndExp(30);
+            segundo.setAttacksPetLevel(30);
+            UsersManager.Player.addPet(segundo);
+            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+            EncuentroSalvaje();
+            Juego.Tocar("Batalla/BtnChangePet", "Button", "BtnChangePet");
+            Juego.Tocar("ChangePetNuevo(Clone)/AlertRect/Pet2", frames: 1);
+            for (int i = 0; i < 400 && BattleManager.estado != "luchando"; i++) Engine.RunFrame();
+            UnityEngine.Random.seed = 1;
+            for (int turno = 0; turno < 8 && BattleManager.Player2.getPetNumberVivos() > 0; turno++) Atacar();
+            Engine.RunFrames(150);
+            Juego.Tocar("NewEvolutionNueva(Clone)/Alert/BtnEvolucionar");
+            Juego.Tocar("NewEvolutionNueva(Clone)/Alert/BtnEvolucionar");
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(2, guardado.Pets[0].id_pet);
+        });
+    }
+
+    [Fact]
     public void TheZoneBossAfterItsStoryIsBeatenAndLeavesTheWayToTheDoorOpen()
     {
         Sandbox.Run(static () =>

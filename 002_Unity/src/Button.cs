@@ -1732,6 +1732,8 @@ public class Button : MonoBehaviour
                     //Desde Equipo--------------------------------->->->
                     if (LlamadorAlertas == "MochilaPets")
                     {
+                        if (NewAttack == true)
+                        {
 						// From the backpack, the old index is kept in EvoAntigua before evolving,
 						// and the evolve animations play on the alert itself.
 						EvoAntigua =	Evoinarr;
@@ -1748,6 +1750,8 @@ public class Button : MonoBehaviour
 							
 										EquipManager.infopet(ObjInUse);
 										BiblioManager.PetInfoIndividual(ObjInUse, true, false);
+                            NewAttack = false;
+                        }
                        
                     }
 
@@ -1786,6 +1790,8 @@ public class Button : MonoBehaviour
                     }
                     else//Llamo a la alerta DESDE LUCHANDO EN LA ULTIMA EVOLUCION
                     {
+                        if (NewAttack == true)
+                        {
                         EvoAntigua = Evoinarr;
                         UsersManager.Player.Pets[Evoinarr].setNextEvoFacebook();
 
@@ -1799,6 +1805,8 @@ public class Button : MonoBehaviour
 
                         this.gameObject.transform.root.transform.Find("Alert/EvolPet").animation.wrapMode = WrapMode.Once;
                         this.gameObject.transform.root.transform.Find("Alert/EvolPet").renderer.material.color = Color.white;
+                        NewAttack = false;
+                        }
                     }
 
 
@@ -2114,7 +2122,8 @@ public class Button : MonoBehaviour
                 }
                 else if (AlertsNumber == 13)//ALERTA DINERO EN CAPTURA
                 {
-                    // During capture the panel closes without the NewAttack guard.
+                    // During capture the coin effect is left in place and the capture manager is
+                    // always signalled.
                     if (JuegoManager.Pantalla != "Captura")
                     {
                         //Es un dinero normal
@@ -2142,11 +2151,15 @@ public class Button : MonoBehaviour
                     else
                     {
                       
-                        this.gameObject.transform.parent.animation.Play("ExitNewAttack");
-                        ActPanels++;
-                        VolverMenuUltimoAlert();
-                        Alert.NunPa = Npanels;
-                        CaptureManager.AlertPanelOut = true;
+                        if (NewAttack == true)
+                        {
+                            this.gameObject.transform.parent.animation.Play("ExitNewAttack");
+                            ActPanels++;
+                            VolverMenuUltimoAlert();
+                            Alert.NunPa = Npanels;
+                            CaptureManager.AlertPanelOut = true;
+                            NewAttack = false;
+                        }
                     }
 
                 }
