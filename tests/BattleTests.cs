@@ -188,6 +188,35 @@ public class BattleTests
     }
 
     [Fact]
+    public void AWildPetAtFullHealthIsCapturedWhenEveryNoteOfItsSongIsPerfect()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaConOcarina();
+            UsersManager.Player.AddObject(2);
+            Pet salvaje = BattleManager.Player2.getCurrentPet();
+            UnityEngine.Random.seed = 2;
+            Juego.Tocar("viewbattlescene.boton6", "BotonesBatalla", null, 1);
+            // With lane F (item 2) too: a key a row (the song's note, not the extra one beside it), in the perfect band; the last note fills the bar.
+            for (int i = 0, espera = 0; i < 1500 && JuegoManager.Pantalla == "Captura"; i++, espera--)
+            {
+                if (espera <= 0)
+                    foreach (GameObject g in Engine.Objects())
+                        if (g.name.Length == 5 && g.name.StartsWith("Bola") && g.transform.position.y < -3.3f && g.transform.position.y >= -3.6f)
+                        {
+                            Engine.Key(g.name.Substring(4).ToLower());
+                            espera = 10;
+                            break;
+                        }
+                Engine.RunFrame();
+            }
+            User guardado = new User();
+            guardado.LoadDataGamePrefs();
+            Assert.Equal(salvaje.id_pet, guardado.Pets[1].id_pet);
+        });
+    }
+
+    [Fact]
     public void WithTheDrumsTheRightSequenceFleesTheBattleAndAWrongDrumStaysInIt()
     {
         Sandbox.Run(static () =>

@@ -231,9 +231,10 @@ public class CaptureManager : MonoBehaviour
 			else
 			{
 				// Counts empty slots this frame. When all TotalFlechas+1 slots are empty, notes
-				// had been live and the pet is not captured, the pet escapes.
+				// had been live, the pet is not captured and the score is short of MinimoAciertos,
+				// the pet escapes.
 				ChkAct++;
-				if(ChkAct==TotalFlechas+1 && Activo && !Capturado)
+				if(ChkAct==TotalFlechas+1 && Activo && !Capturado && m_score<MinimoAciertos)
 				{
 					ActivoT=true;
 					Perdido=true;
@@ -461,7 +462,7 @@ public class CaptureManager : MonoBehaviour
 		
 		// Keys A S D F H J K L stand for the eight lanes on desktop; each press checks that lane's
 		// notes.
-		if(Input.GetKey("a") && !BBA)
+		if(Input.GetKeyDown("a") && !BBA)
 		{
 			BBA=true;
 			ChekeaCapturaWeb();
@@ -471,7 +472,7 @@ public class CaptureManager : MonoBehaviour
 			BBA=false;
 			EnBBA=false;
 		}
-		if(Input.GetKey("s") && !BBS)
+		if(Input.GetKeyDown("s") && !BBS)
 		{
 			BBS=true;
 			ChekeaCapturaWeb();
@@ -481,7 +482,7 @@ public class CaptureManager : MonoBehaviour
 			BBS=false;
 			EnBBS=false;
 		}
-		if(Input.GetKey("d") && !BBD)
+		if(Input.GetKeyDown("d") && !BBD)
 		{
 			BBD=true;
 			ChekeaCapturaWeb();
@@ -491,7 +492,7 @@ public class CaptureManager : MonoBehaviour
 			BBD=false;
 			EnBBD=false;
 		}
-		if(Input.GetKey("f") && !BBF)
+		if(Input.GetKeyDown("f") && !BBF)
 		{
 			BBF=true;
 			ChekeaCapturaWeb();
@@ -501,7 +502,7 @@ public class CaptureManager : MonoBehaviour
 			BBF=false;
 			EnBBF=false;
 		}
-		if(Input.GetKey("h") && !BBH)
+		if(Input.GetKeyDown("h") && !BBH)
 		{
 			BBH=true;
 			ChekeaCapturaWeb();
@@ -511,7 +512,7 @@ public class CaptureManager : MonoBehaviour
 			BBH=false;
 			EnBBH=false;
 		}
-		if(Input.GetKey("j") && !BBJ)
+		if(Input.GetKeyDown("j") && !BBJ)
 		{
 			BBJ=true;
 			ChekeaCapturaWeb();
@@ -521,7 +522,7 @@ public class CaptureManager : MonoBehaviour
 			BBJ=false;
 			EnBBJ=false;
 		}
-		if(Input.GetKey("k") && !BBK)
+		if(Input.GetKeyDown("k") && !BBK)
 		{
 			BBK=true;
 			ChekeaCapturaWeb();
@@ -531,7 +532,7 @@ public class CaptureManager : MonoBehaviour
 			BBK=false;
 			EnBBK=false;
 		}
-		if(Input.GetKey("l") && !BBL)
+		if(Input.GetKeyDown("l") && !BBL)
 		{
 			BBL=true;
 			ChekeaCapturaWeb();

@@ -165,7 +165,9 @@ namespace UnityEngine
         public static Touch GetTouch(int index) { throw new ArgumentException("Index out of bounds."); }
         public static float GetAxis(string axisName) { return 0f; }
         public static bool GetKey(string name) { return key != null && string.Equals(key, name, StringComparison.OrdinalIgnoreCase); }
-        public static bool GetKeyDown(KeyCode code) { return key != null && string.Equals(key, code.ToString(), StringComparison.OrdinalIgnoreCase); }
+        public static bool GetKeyDown(KeyCode code) { return GetKeyDown(code.ToString()); }
+        // A key is held for the one frame that it is pressed in.
+        public static bool GetKeyDown(string name) { return GetKey(name); }
     }
 
     public static class Physics
