@@ -17,7 +17,7 @@ public class ConfigurationDesafios {
 		Configuration.NumeroDesafios = 55;
 		
 		Configuration.KeyStringDesafios = "ACMENT";
-		// Only the slots written below are filled; every other slot, such as 0 and 16, stays null.
+		// Only the slots written below are filled; every other slot, such as 0, stays null.
 		// Code that walks this array has to skip nulls.
 		Configuration.Desafios = new Desafio[Configuration.NumeroDesafios + 1];
 
@@ -65,9 +65,7 @@ public class ConfigurationDesafios {
 		Configuration.Desafios[25] = new Desafio(25,"grp.Terapets2Victorias750","PLAY_ACHIEVEMENT_VICTORIAS750","750 Victories","Victoria",750,10);
 		Configuration.Desafios[26] = new Desafio(26,"grp.Terapets2Victorias1000","PLAY_ACHIEVEMENT_VICTORIAS1000","1000 Victories","Victoria",1000,15);
 		Configuration.Desafios[27] = new Desafio(27,"grp.Terapets2Victorias2000","PLAY_ACHIEVEMENT_VICTORIAS2000","2000 Victories","Victoria",2000,20);
-		// Assignments run in order, so any slot written more than once keeps the last Desafio
-		// given to it.
-		Configuration.Desafios[55] = new Desafio(55,"grp.Terapets2Victorias5000","PLAY_ACHIEVEMENT_VICTORIAS5000","Terapet Commander","Victoria",5000,30);
+		Configuration.Desafios[16] = new Desafio(16,"grp.Terapets2Victorias5000","PLAY_ACHIEVEMENT_VICTORIAS5000","Terapet Commander","Victoria",5000,30);
 		Configuration.Desafios[28] = new Desafio(28,"grp.Terapets2Victorias10000","PLAY_ACHIEVEMENT_VICTORIAS10000","Victory King","Victoria",10000,50);
 		
 		// Combat tiers run from 100 to 2000 with rewards from 5 to 25.
@@ -84,7 +82,7 @@ public class ConfigurationDesafios {
 		Configuration.Desafios[36] = new Desafio(36,"grp.Terapets2Multi50","PLAY_ACHIEVEMENT_MULTI50","50 MultiPlayer Victories","MultiPlayer",50,5);
 		Configuration.Desafios[37] = new Desafio(37,"grp.Terapets2Multi100","PLAY_ACHIEVEMENT_MULTI100","100 MultiPlayer Victories","MultiPlayer",100,5);
 		Configuration.Desafios[38] = new Desafio(38,"grp.Terapets2Multi250","PLAY_ACHIEVEMENT_MULTI250","250 MultiPlayer Victories","MultiPlayer",250,5);
-		Configuration.Desafios[39] = new Desafio(49,"grp.Terapets2Multi500","PLAY_ACHIEVEMENT_MULTI500","500 MultiPlayer Victories","MultiPlayer",500,10);
+		Configuration.Desafios[39] = new Desafio(39,"grp.Terapets2Multi500","PLAY_ACHIEVEMENT_MULTI500","500 MultiPlayer Victories","MultiPlayer",500,10);
 		Configuration.Desafios[40] = new Desafio(40,"grp.Terapets2Multi1000","PLAY_ACHIEVEMENT_MULTI1000","1000 MultiPlayer Victories","MultiPlayer",1000,15);
 		Configuration.Desafios[41] = new Desafio(41,"grp.Terapets2Multi2500","PLAY_ACHIEVEMENT_MULTI2500","2500 MultiPlayer Victories","MultiPlayer",2500,20);
 		Configuration.Desafios[42] = new Desafio(42,"grp.Terapets2Multi5000","PLAY_ACHIEVEMENT_MULTI5000","5000 MultiPlayer Victories","MultiPlayer",5000,30);
