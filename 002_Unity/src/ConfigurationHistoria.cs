@@ -125,7 +125,7 @@ public class ConfigurationHistoria {
 		Configuration.Historias[77] = "2,Historia77,0,0,NADA,NADA,NADA,0";
 		Configuration.Historias[78] = "2,Historia78,0,1,NADA,NADA,NADA,0";
 		Configuration.Historias[79] = "2,Historia79,0,2,NADA,NADA,NADA,0";
-		Configuration.Historias[80] = "2,Historia82,0,0,NADA,NADA,NADA,0";
+		Configuration.Historias[80] = "2,Historia80,0,0,NADA,NADA,NADA,0";
 		Configuration.Historias[81] = "2,Historia81,0,0,NADA,NADA,NADA,0";
 		Configuration.Historias[82] = "2,Historia82,0,1,NADA,NADA,NADA,0";
 		Configuration.Historias[83] = "2,Historia83,0,0,NADA,NADA,NADA,0";
