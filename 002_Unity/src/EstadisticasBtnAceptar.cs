@@ -69,6 +69,8 @@ public class EstadisticasBtnAceptar : MonoBehaviour {
 				
 				}
 				
+				if (transform.Find(childname+"(Clone)") != null) return;
+				
 				GameObject GoNuevo = Instantiate(Resources.Load("Estadisticas/"+childname), transform.position, Quaternion.Euler(0,0,0)) as GameObject;	
 				GoNuevo.transform.parent = this.transform;
 				
