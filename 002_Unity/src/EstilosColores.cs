@@ -22,9 +22,9 @@ public class EstilosColores : MonoBehaviour
 		if(transform.name.Substring(0,5)=="Estil")
 		{
 			string Palabra = transform.name.Substring(6,transform.name.Length-6);
-			// The colour is applied to the texture already shown, so styles tried one after
-			// another are each applied to that result.
-			transform.parent.transform.Find("PetGrande").renderer.material.mainTexture = pet.CambiarColor((Texture2D)transform.parent.transform.Find("PetGrande").renderer.material.mainTexture, (int.Parse(Palabra.ToString())),false);//cambiarcolor devuelve la textura cambiada y se la ponemos a la textura del pet (sin mochila, no nos interesa)
+			// The colour is applied to the pet's plain texture, reloaded as CabiarPetColor does, so
+			// each style tried replaces the last one and -1 shows the pet uncoloured.
+			transform.parent.transform.Find("PetGrande").renderer.material.mainTexture = pet.CambiarColor(Resources.Load("Pets/"+EquipManager.misPets[EquipManager.PetEnInfo].id_pet) as Texture2D, (int.Parse(Palabra.ToString())),false);//cambiarcolor devuelve la textura cambiada y se la ponemos a la textura del pet (sin mochila, no nos interesa)
 			ColorActual = int.Parse(Palabra.ToString());
 		}
 		else
