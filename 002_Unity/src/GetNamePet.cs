@@ -6,6 +6,7 @@ public class GetNamePet : MonoBehaviour {
 	/// <summary>
 	/// One-based slot: 1 shows Pets[0], 6 shows Pets[5]; any other value leaves the text untouched.
 	/// </summary>
+	[SerializeField]
 	private int PosPet;
 	private string TextoNull = string.Empty;
 	

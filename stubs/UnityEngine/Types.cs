@@ -124,6 +124,10 @@ namespace UnityEngine
         public TouchPhase phase;
     }
 
+    // Marks a private field that the inspector sets.
+    [AttributeUsage(AttributeTargets.Field)]
+    public class SerializeField : Attribute { }
+
     public static class Mathf
     {
         public const float Infinity = float.PositiveInfinity;
