@@ -644,7 +644,6 @@ public class JuegoManager : Behaviour
 				}
 			}
 		}
-		result = 1u;
 		return result;
 	}
 
@@ -705,15 +704,16 @@ public class JuegoManager : Behaviour
 	/// <summary>
 	/// When the flag is already true, the existing object is found by name rather than created
 	/// again. Otherwise the prefab is loaded from Resources and instantiated, and its name is reset
-	/// so later lookups by the same name find it. The return value is always true, and callers
+	/// to the last segment of the resource path so later lookups by that name find it. The return value is always true, and callers
 	/// store it back into their Drawed flag.
 	/// </summary>
 	public static bool DrawAlgo(string nombre, Vector3 Position, Quaternion Rotation, bool Activo)
 	{
 		GameObject algo;
+		string nombreCorto = nombre.Substring(nombre.LastIndexOf('/') + 1);
 		if (Activo)
 		{
-			algo = GameObject.Find(nombre);
+			algo = GameObject.Find(nombreCorto);
 
 		}
 		else
@@ -721,7 +721,7 @@ public class JuegoManager : Behaviour
 			algo = (UnityEngine.Object.Instantiate(Resources.Load(nombre), new Vector3(Position.x, Position.y, Position.z), Rotation) as GameObject);
 			Activo = true;
 		}
-		algo.name = nombre;
+		algo.name = nombreCorto;
 		return Activo;
 	}
 
