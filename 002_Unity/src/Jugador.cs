@@ -28,7 +28,7 @@ public class Jugador : MonoBehaviour
 	public static int MinimoInteligencia = 30;
 	public static int MaximoInteligencia = 90;	
 	/// <summary>
-	/// Each of the four entries is rolled once in the constructor; Random.Range on ints excludes
+	/// Each of the four entries is rolled once in the constructor; the integer roll excludes
 	/// the maximum, so values run 30 to 89.
 	/// </summary>
 	public int[] Inteligencia = new int[4];
@@ -65,6 +65,8 @@ public class Jugador : MonoBehaviour
 	public static int MaximaDistanciaPorArriba = 100;
 	public static int MaximaDistanciaPorAbajo = 100;
 	
+	private static readonly System.Random Azar = new System.Random();
+	
 	/// <summary>
 	/// A MonoBehaviour constructor can run more than once and off the main thread in the editor, so
 	/// these random rolls may happen again before Awake.
@@ -72,12 +74,15 @@ public class Jugador : MonoBehaviour
 	public Jugador ()
 	{
 		Nombre = "Jugador";
-		for(int i = 0; i < Inteligencia.Length; i++)
+		lock(Azar)
 		{
-			Inteligencia[i] = UnityEngine.Random.Range(MinimoInteligencia, MaximoInteligencia);
+			for(int i = 0; i < Inteligencia.Length; i++)
+			{
+				Inteligencia[i] = Azar.Next(MinimoInteligencia, MaximoInteligencia);
+			}
+			// The integer roll excludes the upper bound, so caution falls in 30 to 69.
+			Precaucion = Azar.Next(MinimoPrecaucion, MaximoPrecaucion);
 		}
-		// Integer Random.Range excludes the upper bound, so caution falls in 30 to 69.
-		Precaucion = UnityEngine.Random.Range(MinimoPrecaucion, MaximoPrecaucion);
 		Person = new Personaje ();
 		Robot = false;
 		Broma = 0;
