@@ -446,9 +446,21 @@ public class MazmorrasManager {
 
         Tile Entrada = new Tile(-1, -1);
         Tile Salida = new Tile(-1, -1);
+        if (HayEntrada)
+        {
+            Tile[] PuertasAnteriores = Maps[PosicionEnArray - 1].DamePuertas();
+            for (int z = 0; z < PuertasAnteriores.Length; z++)
+            {
+                if (PuertasAnteriores[z].CaracteristicasObjeto == TheMap.Id)
+                {
+                    Entrada = DamePuertaContraria(PuertasAnteriores[z]);
+                }
+            }
+        }
         if (HaySalida)
         {
-            // Entrada is still (-1,-1), so the exit can end up on any of the four walls.
+            // Entrada is where the previous map's return door will go, or (-1,-1) for map 1, so
+            // the exit is placed on a different wall.
             Salida = DamePuertaSalida(Entrada);
             Debug.Log("Salida" + Salida.X + "," + Salida.Y);
             TheMap.Tiles[Salida.X,Salida.Y].TipoObjeto = "Puerta";
