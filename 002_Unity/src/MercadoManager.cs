@@ -117,12 +117,14 @@ public class MercadoManager : MonoBehaviour
 		
 		
 			UsersManager.Player.Fichas -= ListadoPets [IdP].Precio;
+			for (int k = IdP; k < ListadoPets.Length - 1; k++) ListadoPets [k] = ListadoPets [k + 1];
 			Reposicionar ();
 		} else if (tip == 1) { //compar con teracoins
 		
 			UsersManager.Player.addPet (ListadoPets [IdP]);
 	
 			UsersManager.Player.dinero -= ListadoPets [IdP].Precio;
+			for (int k = IdP; k < ListadoPets.Length - 1; k++) ListadoPets [k] = ListadoPets [k + 1];
 			Reposicionar ();
 		}
 		Dinero.GetComponent<TextMesh> ().text = "" + UsersManager.Player.Fichas;
@@ -140,6 +142,7 @@ public class MercadoManager : MonoBehaviour
 		Dinero.GetComponent<TextMesh> ().text = "" + UsersManager.Player.Fichas;
 		Fichas.GetComponent<TextMesh> ().text = "" + UsersManager.Player.dinero;
 		UsersManager.Player.RemovePet (IdP);
+		for (int k = IdP; k < misPets.Length - 1; k++) misPets [k] = misPets [k + 1];
 		UsersManager.Player.SaveDataGamePrefs ();
 		Reposicionar1 ();
 	}
@@ -202,9 +205,9 @@ public class MercadoManager : MonoBehaviour
 		//Reajustamos nombres
 		int i1 = 0;
 		foreach (Transform child in Padre.transform) {
-			// Every row gets the price type of the last index checked in the loop above, not its
-			// own; clicks that read the type from the name depend on this.
-			child.name = "Pet#" + i1 + "#"+TipPrecio+"";
+			// Every row keeps its own price type; clicks that read the type from the name depend
+			// on this.
+			child.name = "Pet#" + i1 + "#" + child.name.Substring (child.name.LastIndexOf ('#') + 1);
 			i1++;
 		}
 		// The new count is the number of children under the parent, so it assumes the bought row
