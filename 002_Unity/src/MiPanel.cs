@@ -87,8 +87,8 @@ public class MiPanel : MonoBehaviour {
                 } else if(gameObject.transform.name == "AlertMoney"){
                     AnimarMoneyPanel();
                 } else if(gameObject.transform.name == "Evoluciona2"){
-                    // Unlike the other branches, this one does not clear ActiveAnimation, so it
-                    // runs again on every frame while the condition holds.
+                    // ActiveAnimation is cleared here so the evolution runs only once.
+                    ActiveAnimation = false;
                     BattleManager.Player2.getCurrentPet().setNextEvo();
                     GameObject Enemigo2 = GameObject.Find("viewbattlescene.enemyimagen");
                     Enemigo2.animation.Play("OldPet");
