@@ -556,7 +556,7 @@ public class MultiPlayerManager : MonoBehaviour
 		UltimoMensaje = message;
 		// The matchmaking callback may arrive off the main thread, so parsing is queued to run
 		// where Unity objects can be touched.
-		AbstractManager.getThreadingCallbackHelper().addActionToQueue(ProcesarUltimosBytes);
+		AbstractManager.getThreadingCallbackHelper().addActionToQueue(() => LoadData(message));
 	}
 
 	public static void ProcesarUltimosBytes()
