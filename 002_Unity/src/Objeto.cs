@@ -134,7 +134,17 @@ public class Objeto : Behaviour
 
     public void CargarDatos(int id_objeto)
     {
-        ObjectsManager.GetObject(id_objeto);
+        Objeto obje = ObjectsManager.GetObject(id_objeto);
+        this.Id = obje.Id;
+        this.Categoria = obje.Categoria;
+        this.Nombre = obje.Nombre;
+        this.Descripcion = obje.Descripcion;
+        this.Caracter1 = obje.Caracter1;
+        this.Caracter2 = obje.Caracter2;
+        this.Caracter3 = obje.Caracter3;
+        this.Caracter4 = obje.Caracter4;
+        this.Fichas = obje.Fichas;
+        this.FichasDePago = obje.FichasDePago;
     }
 
     /// <summary>
