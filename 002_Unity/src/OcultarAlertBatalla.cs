@@ -89,8 +89,8 @@ public class OcultarAlertBatalla : MonoBehaviour {
         this.transform.parent.gameObject.transform.position = new Vector3(JuegoManager.Menu_Position.x, 0, 10);
         JuegoManager.Pantalla = "Menu";
         Vector3 tmp = JuegoManager.camara1.transform.position;
-        tmp.x = JuegoManager.camara1.transform.position.x;
-        tmp.y = JuegoManager.camara1.transform.position.y;
+        tmp.x = JuegoManager.Menu_Position.x;
+        tmp.y = JuegoManager.Menu_Position.y;
         JuegoManager.camara1.transform.position = tmp;
     }
 }
