@@ -33,15 +33,15 @@ public class Zona : Behaviour {
 	}
 
 	/// <summary>
-	/// Pets refers to the source zone's array and is then refilled with fresh entries, so the
-	/// source zone's pets are reset as well.
+	/// Pets gets its own array of the same length, filled with fresh entries, so the source
+	/// zone's pets are left untouched.
 	/// </summary>
 	public Zona(Zona zone) {
 		Id = zone.Id;
 		Nombre = zone.Nombre;
 		Needed = zone.Needed;
 		Fichas = zone.Fichas;
-		Pets = zone.Pets;
+		Pets = new PetsZona[zone.Pets.Length];
 		for(int i=0;i<Pets.Length;i++){
 			Pets[i] = new PetsZona();
 		}
@@ -519,20 +519,20 @@ public class Zona : Behaviour {
 		string ObjetosZonaFCerca = ZonesManager.Zonas [ZonesManager.getZonaFSiguiente(this.Id)].ObjetosZona;
 		string ObjetosZonaFreal = this.ObjetosZona;
 		string ObjetosZonaFCerca2 = ZonesManager.Zonas [ZonesManager.getZonaFAnterior(this.Id)].ObjetosZona;
-		// The next zone's list always starts the string. This zone's list and the previous zone's
-		// list are appended only when not empty.
+		// The next zone's list starts the string. This zone's list and the previous zone's
+		// list are appended only when not empty, with commas only between non-empty lists.
 		string ObjetosTotales = ObjetosZonaFCerca;
 		if(ObjetosZonaFreal != String.Empty){
-			ObjetosTotales += "," + ObjetosZonaFreal;
+			ObjetosTotales += (ObjetosTotales != String.Empty ? "," : "") + ObjetosZonaFreal;
 		}
 		if(ObjetosZonaFCerca2 != String.Empty){
-			ObjetosTotales += "," + ObjetosZonaFCerca2;
+			ObjetosTotales += (ObjetosTotales != String.Empty ? "," : "") + ObjetosZonaFCerca2;
 		}
 		string[] ids = ObjetosTotales.Split(new char[]{','});
 		int ran = UnityEngine.Random.Range(0,ids.Length);
 		// The item is drawn from the pooled lists before the pet is picked, and it is attached to
 		// whichever pet comes out.
-		int idobjn = int.Parse(ids[ran]);
+		int idobjn = ObjetosTotales != String.Empty ? int.Parse(ids[ran]) : -1;
 		
 		Pets2FightCerca1 = ZonaFCerca.getPetsZone(Id_Map,"fight");
 		Pets2FightCerca2 = ZonaFCerca2.getPetsZone(Id_Map,"fight");
@@ -581,7 +581,8 @@ public class Zona : Behaviour {
 					level2 = PetsListaSeleccionada[i].Pet.getMinPetLevel(); // Ponemos el minimo posible RPG
 				}
 				ret = this.getWildPet("fight",PetsManager.CopiaMascota(PetsListaSeleccionada[i].Pet), level, level2);
-				ret.AddObjectPet(ObjectsManager.GetObject(idobjn));
+				if(idobjn != -1)
+					ret.AddObjectPet(ObjectsManager.GetObject(idobjn));
 				return ret;
 			}
 		}
