@@ -598,7 +598,7 @@ public class ZonesManager : MonoBehaviour
 		for (int i=1; i<Zonas.Length-1; i++) {//me salto la zona inicial
 			if (Zonas [i].Id != 0) {
 
-				if (i >= getZonaF (UltimaZonaActiva)) {
+				if (i >= UltimaZonaActiva) {
 					GameObject btZona = GameObject.Find ("BtnZonas" + i + "/" + Zonas [i].Id + "#Zones");
 					btZona.animation.Play ("BotonesZonas");
 				} else {
