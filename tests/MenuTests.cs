@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// Issue 11: the language choice, both main menus, settings, reset, tutorial, rate prompt and version
+/// The language choice, both main menus, settings, reset, tutorial, rate prompt and version
 /// choice, driven by taps as the start program gives them.
 /// </summary>
 public class MenuTests
