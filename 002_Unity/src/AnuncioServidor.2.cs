@@ -165,7 +165,7 @@ public class AnuncioServidor  {
 		
 		if (ab_UltimaA > 0 )
 		{
-			if (Estadisticas.DameTiempoSesionActual()/60 < ((float)ab_UltimaA_Min)/60.0f || Estadisticas.DameTiempoSesionActual()/60 > ((float)ab_UltimaA_Seg)/60.0f) 
+			if (Estadisticas.DameTiempoSesionActual()/60 < ab_UltimaA_Min/60.0f || Estadisticas.DameTiempoSesionActual()/60 > ab_UltimaA_Seg/60.0f) 
 			{
 				return false;
 			}
@@ -174,7 +174,7 @@ public class AnuncioServidor  {
 		
 		if (ac_UltimaB > 0 )
 		{
-			if (Estadisticas.DameTiempoSesionActual()/60 < ((float)ac_UltimaB_Min)/60.0f || Estadisticas.DameTiempoSesionActual()/60 > ((float)ac_UltimaB_Seg)/60.0f) 
+			if (Estadisticas.DameTiempoSesionActual()/60 < ac_UltimaB_Min/60.0f || Estadisticas.DameTiempoSesionActual()/60 > ac_UltimaB_Seg/60.0f) 
 			{
 				return false;
 			}
@@ -183,7 +183,7 @@ public class AnuncioServidor  {
 		
 		if (ad_UltimaC > 0 )
 		{
-			if (Estadisticas.DameTiempoSesionActual()/60 < ((float)ad_UltimaC_Min)/60.0f || Estadisticas.DameTiempoSesionActual()/60 > ((float)ad_UltimaC_Seg)/60.0f) 
+			if (Estadisticas.DameTiempoSesionActual()/60 < ad_UltimaC_Min/60.0f || Estadisticas.DameTiempoSesionActual()/60 > ad_UltimaC_Seg/60.0f) 
 			{
 				return false;
 			}

@@ -715,7 +715,7 @@ public class AttacksManager : MonoBehaviour {
 				// example, with a min of 10 and a max of 210, power 110 gives 0.5. Power 0 or
 				// power below the min gives a negative percent, and power above the max gives a
 				// value over 1. If the max equals the min, the division has no finite result.
-				float percent= ((float)currentAttack.power-JuegoManager.MinPowerAttack)/(JuegoManager.MaxPowerAttack-JuegoManager.MinPowerAttack);
+				float percent= (currentAttack.power-JuegoManager.MinPowerAttack)/(JuegoManager.MaxPowerAttack-JuegoManager.MinPowerAttack);
 				// Interpolates emission between the prefab's own min and max. With a min of 10, a
 				// max of 30 and a percent of 0.5, this gives 20.
 				float add=particulaEmitter.minEmission+(particulaEmitter.maxEmission-particulaEmitter.minEmission)*percent;

@@ -421,7 +421,7 @@ public class AventuraManager : Behaviour
 		}
 		// Slots are laid out EspacioEntrePet apart from the zone origin, so slot i sits at origin
 		// + i*5.
-		float x = JuegoManager.Aventura_Position.x + (float)i * (float)EspacioEntrePet;
+		float x = JuegoManager.Aventura_Position.x + i * (float)EspacioEntrePet;
 		float z = UnityEngine.Random.Range(0, LongitudZonaz);
 		Enemigos[i] = new Enemigo(i, tipo, k, null, x, z, estaActivo: true, currenpet, ataca);
 	}
@@ -600,21 +600,21 @@ public class AventuraManager : Behaviour
 			{
 				// Spawns 10 units plus a per-index gap ahead of the scrolled view, or the same
 				// distance behind it; e.g. i=2 with a gap of 5 gives ±20.
-				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad + (float)(10 + i * EspacioEntrePet);
+				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad + (10 + i * EspacioEntrePet);
 			}
 			else
 			{
-				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad - (float)(10 + i * EspacioEntrePet);
+				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad - (10 + i * EspacioEntrePet);
 			}
 			// Keeps the spawn inside the zone length: past the far end it flips behind the view,
 			// and at or before the origin it flips ahead.
-			if (x >= JuegoManager.Aventura_Position.x + (float)LongitudZonax)
+			if (x >= JuegoManager.Aventura_Position.x + LongitudZonax)
 			{
-				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad - (float)(10 + i * EspacioEntrePet);
+				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad - (10 + i * EspacioEntrePet);
 			}
 			else if (x <= JuegoManager.Aventura_Position.x)
 			{
-				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad + (float)(10 + i * EspacioEntrePet);
+				x = JuegoManager.Aventura_Position.x + BotonesZonaManager.OffsetX * MovimientoTerreno.MultiplicadorVelocidad + (10 + i * EspacioEntrePet);
 			}
 			z = UnityEngine.Random.Range(0, LongitudZonaz);
 			Enemigos[i] = new Enemigo(i, tipo, id_pet, null, x, z, estaActivo: true, currenpet, 0);
@@ -680,7 +680,7 @@ public class AventuraManager : Behaviour
 			}
 			// Checkpoints are spaced evenly from the zone origin, e.g. espacio 20 puts three of
 			// them at origin+0, +20 and +40.
-			float num = JuegoManager.Aventura_Position.x + (float)j * espacio;
+			float num = JuegoManager.Aventura_Position.x + j * espacio;
 			float y = 2f;
 			float z = 38f;
 			Enemigos[TotalObjetos] = new Enemigo(TotalObjetos, string.Empty, 0, null, num, z, estaActivo: true, new pet(), 0);

@@ -968,7 +968,7 @@ public class BattleManager {
 			
 			Vector3 VidaLlena1LocalScale = viewbattlescene_VidaLlena1.transform.localScale;
 			// The health bar's X scale is Show_PS / TOTAL_PS. For example, 45 of 60 gives 0.75.
-			VidaLlena1LocalScale.x =1.0f*( (float)(usuario.getCurrentPet().Show_PS)/usuario.getCurrentPet().TOTAL_PS);
+			VidaLlena1LocalScale.x =1.0f*( usuario.getCurrentPet().Show_PS/usuario.getCurrentPet().TOTAL_PS);
 			viewbattlescene_VidaLlena1.transform.localScale = VidaLlena1LocalScale;
 			
 			Vector3 BarraExpLlenaLocalScale = GameObject.Find("NewExpNueva/AlertExp/RectExpLlena").transform.localScale;
@@ -1021,7 +1021,7 @@ public class BattleManager {
 
 			
 			Vector3 VidaLlena2LocalScale = viewbattlescene_VidaLlena2.transform.localScale;
-			VidaLlena2LocalScale.x =1.0f*( (float)(Player2.getCurrentPet().Show_PS)/Player2.getCurrentPet().TOTAL_PS);
+			VidaLlena2LocalScale.x =1.0f*( Player2.getCurrentPet().Show_PS/Player2.getCurrentPet().TOTAL_PS);
 			viewbattlescene_VidaLlena2.transform.localScale = VidaLlena2LocalScale;
 			
 			Vector3 BarraExpLlenaLocalScale = GameObject.Find("NewExpEnemy/AlertExp/RectExpLlena").transform.localScale;
@@ -2394,7 +2394,7 @@ public class BattleManager {
             usuario.getCurrentPet().Show_PS += velocidaddedescuento * Time.deltaTime;
 
             Vector3 VidaLlena1LocalScale = viewbattlescene_VidaLlena1.transform.localScale;
-            VidaLlena1LocalScale.x = 1.0f * ((float)(usuario.getCurrentPet().Show_PS) / usuario.getCurrentPet().TOTAL_PS);
+            VidaLlena1LocalScale.x = 1.0f * (usuario.getCurrentPet().Show_PS / usuario.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena1.transform.localScale = VidaLlena1LocalScale;
         }
         else if (Mathf.Round(usuario.getCurrentPet().Show_PS) > usuario.getCurrentPet().PS)
@@ -2403,7 +2403,7 @@ public class BattleManager {
             usuario.getCurrentPet().Show_PS -= velocidaddedescuento* Time.deltaTime;
 
             Vector3 VidaLlena1LocalScale = viewbattlescene_VidaLlena1.transform.localScale;
-            VidaLlena1LocalScale.x = 1.0f * ((float)(usuario.getCurrentPet().Show_PS) / usuario.getCurrentPet().TOTAL_PS);
+            VidaLlena1LocalScale.x = 1.0f * (usuario.getCurrentPet().Show_PS / usuario.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena1.transform.localScale = VidaLlena1LocalScale;
         }
 
@@ -2415,7 +2415,7 @@ public class BattleManager {
             Player2.getCurrentPet().Show_PS += velocidaddedescuento * Time.deltaTime;
 
             Vector3 VidaLlena2LocalScale = viewbattlescene_VidaLlena2.transform.localScale;
-            VidaLlena2LocalScale.x = 1.0f * ((float)(Player2.getCurrentPet().Show_PS) / Player2.getCurrentPet().TOTAL_PS);
+            VidaLlena2LocalScale.x = 1.0f * (Player2.getCurrentPet().Show_PS / Player2.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena2.transform.localScale = VidaLlena2LocalScale;
         }
         else if (Mathf.Round(Player2.getCurrentPet().Show_PS) > Player2.getCurrentPet().PS)
@@ -2423,7 +2423,7 @@ public class BattleManager {
             Player2.getCurrentPet().Show_PS -= velocidaddedescuento * Time.deltaTime;
 
             Vector3 VidaLlena2LocalScale = viewbattlescene_VidaLlena2.transform.localScale;
-            VidaLlena2LocalScale.x = 1.0f * ((float)(Player2.getCurrentPet().Show_PS) / Player2.getCurrentPet().TOTAL_PS);
+            VidaLlena2LocalScale.x = 1.0f * (Player2.getCurrentPet().Show_PS / Player2.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena2.transform.localScale = VidaLlena2LocalScale;
         }
 				
@@ -2436,7 +2436,7 @@ public class BattleManager {
 			usuario.getCurrentPet().Show_AFINIDAD += Time.deltaTime * JuegoManager.VelocidadAfinidadBatalla;
 
             Vector3 AfinidadLlena1LocalScale = viewbattlescene_AfinidadLlena1.transform.localScale;
-            AfinidadLlena1LocalScale.x = 1.0f * ((float)(usuario.getCurrentPet().Show_AFINIDAD) / 100f);
+            AfinidadLlena1LocalScale.x = 1.0f * (usuario.getCurrentPet().Show_AFINIDAD / 100f);
             viewbattlescene_AfinidadLlena1.transform.localScale = AfinidadLlena1LocalScale;
         }
 		
@@ -2447,7 +2447,7 @@ public class BattleManager {
 
 
             Vector3 AfinidadLlena1LocalScale = viewbattlescene_AfinidadLlena2.transform.localScale;
-            AfinidadLlena1LocalScale.x = 1.0f * ((float)(Player2.getCurrentPet().Show_AFINIDAD) / 100f);
+            AfinidadLlena1LocalScale.x = 1.0f * (Player2.getCurrentPet().Show_AFINIDAD / 100f);
             viewbattlescene_AfinidadLlena2.transform.localScale = AfinidadLlena1LocalScale;
         }
 	}
@@ -2869,7 +2869,7 @@ public class BattleManager {
             usuario.getCurrentPet().Show_PS += velocidaddedescuento * Time.deltaTime;
 
             Vector3 VidaLlena1LocalScale = viewbattlescene_VidaLlena1.transform.localScale;
-            VidaLlena1LocalScale.x = 1.0f * ((float)(usuario.getCurrentPet().Show_PS) / usuario.getCurrentPet().TOTAL_PS);
+            VidaLlena1LocalScale.x = 1.0f * (usuario.getCurrentPet().Show_PS / usuario.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena1.transform.localScale = VidaLlena1LocalScale;
         }
         else if (Mathf.Round(usuario.getCurrentPet().Show_PS) > usuario.getCurrentPet().PS)
@@ -2877,7 +2877,7 @@ public class BattleManager {
             usuario.getCurrentPet().Show_PS -= velocidaddedescuento* Time.deltaTime;
 
             Vector3 VidaLlena1LocalScale = viewbattlescene_VidaLlena1.transform.localScale;
-            VidaLlena1LocalScale.x = 1.0f * ((float)(usuario.getCurrentPet().Show_PS) / usuario.getCurrentPet().TOTAL_PS);
+            VidaLlena1LocalScale.x = 1.0f * (usuario.getCurrentPet().Show_PS / usuario.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena1.transform.localScale = VidaLlena1LocalScale;
         }
 
@@ -2887,7 +2887,7 @@ public class BattleManager {
             Player2.getCurrentPet().Show_PS += velocidaddedescuento * Time.deltaTime;
 
             Vector3 VidaLlena2LocalScale = viewbattlescene_VidaLlena2.transform.localScale;
-            VidaLlena2LocalScale.x = 1.0f * ((float)(Player2.getCurrentPet().Show_PS) / Player2.getCurrentPet().TOTAL_PS);
+            VidaLlena2LocalScale.x = 1.0f * (Player2.getCurrentPet().Show_PS / Player2.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena2.transform.localScale = VidaLlena2LocalScale;
         }
         else if (Mathf.Round(Player2.getCurrentPet().Show_PS) > Player2.getCurrentPet().PS)
@@ -2895,7 +2895,7 @@ public class BattleManager {
             Player2.getCurrentPet().Show_PS -= velocidaddedescuento * Time.deltaTime;
 
             Vector3 VidaLlena2LocalScale = viewbattlescene_VidaLlena2.transform.localScale;
-            VidaLlena2LocalScale.x = 1.0f * ((float)(Player2.getCurrentPet().Show_PS) / Player2.getCurrentPet().TOTAL_PS);
+            VidaLlena2LocalScale.x = 1.0f * (Player2.getCurrentPet().Show_PS / Player2.getCurrentPet().TOTAL_PS);
             viewbattlescene_VidaLlena2.transform.localScale = VidaLlena2LocalScale;
         }
 

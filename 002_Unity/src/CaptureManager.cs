@@ -245,7 +245,7 @@ public class CaptureManager : MonoBehaviour
 		Vector3 uus= Bvida.transform.localScale;
 		// The bar fills in proportion to score over the required score and is capped at full width
 		// 0.6666657. Example: 30 of 45 points gives 0.444.
-		uus.x=(float)m_score/(float)MinimoAciertos * 0.6666657f;
+		uus.x=m_score/(float)MinimoAciertos * 0.6666657f;
 		Bvida.transform.localScale=uus;
 		if(Bvida.transform.localScale.x>0.6666657f)
 		{
@@ -637,7 +637,7 @@ public class CaptureManager : MonoBehaviour
 		
 		// Health percent times level, truncated to int. Example: half health at level 20 gives 50
 		// * 20 = 1000.
-		int UsePorcent=((int)((float)PetCapture.PS/(float)PetCapture.TOTAL_PS *100)*PetCapture.level);
+		int UsePorcent=((int)(PetCapture.PS/(float)PetCapture.TOTAL_PS *100)*PetCapture.level);
 		float Multiplicador=1;
 		
 		if(PetCapture.stat==1)
@@ -786,7 +786,7 @@ public class CaptureManager : MonoBehaviour
 		MaximoAciertos=SendArray2.Length*multiplica;
 		// Required score is half the maximum plus half scaled by the pet's remaining health.
 		// Example: maximum 60 at half health gives 30 + 15 = 45.
-		MinimoAciertos=(int)Mathf.Round((float)((float)MaximoAciertos/(float)2)+((float)MaximoAciertos/(float)2)*(float)((float)PetCapture.PS/(float)PetCapture.TOTAL_PS));
+		MinimoAciertos=(int)Mathf.Round((float)(MaximoAciertos/(float)2)+(MaximoAciertos/(float)2)*(float)(PetCapture.PS/(float)PetCapture.TOTAL_PS));
 		for(int i=0;i<SendArray2.Length ;i++)
 		{
 			// Entries read "y:lane"; notes start at y 6 and are spaced 2 units apart, so the chart

@@ -53,7 +53,7 @@ public class DesafiosManager:MonoBehaviour {
 					{
 						if (Distpets == Desafios[i].Cantidad)
 						{
-							Alert.showAlertDesafio((string)IdiomaManager.GetText("terapetscatched"),Desafios[i].Titulo, " +" + Desafios[i].Puntos,IdiomaManager.GetText("Puntos"));
+							Alert.showAlertDesafio(IdiomaManager.GetText("terapetscatched"),Desafios[i].Titulo, " +" + Desafios[i].Puntos,IdiomaManager.GetText("Puntos"));
 							break;
 						}
 					}
@@ -70,7 +70,7 @@ public class DesafiosManager:MonoBehaviour {
 					{
 						if (victorias == Desafios[i].Cantidad)
 						{ 
-							Alert.showAlertDesafio((string)IdiomaManager.GetText("terapetscatched"),Desafios[i].Titulo, " +" + Desafios[i].Puntos,IdiomaManager.GetText("Puntos"));
+							Alert.showAlertDesafio(IdiomaManager.GetText("terapetscatched"),Desafios[i].Titulo, " +" + Desafios[i].Puntos,IdiomaManager.GetText("Puntos"));
 							// Stops after the first matching challenge, so only one alert shows
 							// per call.
 							break;

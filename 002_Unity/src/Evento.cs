@@ -71,7 +71,7 @@ public class Evento {
 		{
 			// Each prize is delayed 0.5 s more than the previous one: 0, 0.5, 1.0 s for three
 			// prizes.
-			float TiempoEspera = (float)CadaRegaloArrayCadenaRegalosTabPrincipal*0.5f;
+			float TiempoEspera = CadaRegaloArrayCadenaRegalosTabPrincipal*0.5f;
 			LastPantallaManager.GuardaUltimaPantalla(Configuration.IntEventos, Configuration.Eventos_Position);
 			string[] ArrayRegaloActual = ArrayCadenaRegalosTabPrincipal[CadaRegaloArrayCadenaRegalosTabPrincipal].Split (new char[1]{ ',' });
 			string TipoRegalo = ArrayRegaloActual [0];

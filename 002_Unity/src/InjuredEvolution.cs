@@ -10,8 +10,8 @@ public class InjuredEvolution : MonoBehaviour {
 	GameObject NuePet, AntPet;
 	
 	private void EvolucionarPet(){
-		AntPet = (GameObject)transform.root.transform.Find("Alert/NewPet").gameObject;
-		NuePet = (GameObject)transform.root.transform.Find("Alert/NextPet").gameObject;
+		AntPet = transform.root.transform.Find("Alert/NewPet").gameObject;
+		NuePet = transform.root.transform.Find("Alert/NextPet").gameObject;
 		// The NewPet and NextPet objects under the root's Alert node must exist, or Find returns
 		// null and this throws.
 		gameObject.renderer.material.mainTexture = NuePet.renderer.material.mainTexture;
@@ -19,8 +19,8 @@ public class InjuredEvolution : MonoBehaviour {
 	
 	
 	private void AntiguoPet(){
-		AntPet = (GameObject)transform.root.transform.Find("Alert/NewPet").gameObject;
-		NuePet = (GameObject)transform.root.transform.Find("Alert/NextPet").gameObject;
+		AntPet = transform.root.transform.Find("Alert/NewPet").gameObject;
+		NuePet = transform.root.transform.Find("Alert/NextPet").gameObject;
 		gameObject.renderer.material.mainTexture = AntPet.renderer.material.mainTexture;
 	}
 	

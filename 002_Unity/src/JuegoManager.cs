@@ -62,17 +62,17 @@ public class JuegoManager : Behaviour
 
 	public static float MultiplicadorCaptureBurned = 0.9f;
 
-	public static float MaxPowerAttack = (float)210;
+	public static float MaxPowerAttack = 210;
 
-	public static float MinPowerAttack = (float)10;
+	public static float MinPowerAttack = 10;
 
-	public static float MinimoDinero = (float)5;
+	public static float MinimoDinero = 5;
 
-	public static float DineroMultiplayer = (float)500;
+	public static float DineroMultiplayer = 500;
 
-	public static float DineroMultiplicator = (float)10;
+	public static float DineroMultiplicator = 10;
 
-	public static float DineroMultiplicator2 = (float)2;
+	public static float DineroMultiplicator2 = 2;
 
 	public static string DesafioCapturaString = "TerapetsCazados";
 
@@ -181,7 +181,7 @@ public class JuegoManager : Behaviour
 	/// <summary>
 	/// Holds only what setMaxCam stores in it.
 	/// </summary>
-	private static float maxcam=(float)0;
+	private static float maxcam=0;
 
 	private bool ya;
 
@@ -331,15 +331,15 @@ public class JuegoManager : Behaviour
 
 	public static int CantidadAfinidadBatallaNormal = 2;
 
-	public static float VelocidadAfinidadBatalla = (float)2;
+	public static float VelocidadAfinidadBatalla = 2;
 
 	public static int MinimoAfinidad = 20;
 
-	public static float TiempoMinimoAfinidad = (float)24;
+	public static float TiempoMinimoAfinidad = 24;
 
-	public static float CuantoBajamosPorHoraAlSegundoDia = (float)1;
+	public static float CuantoBajamosPorHoraAlSegundoDia = 1;
 
-	public static float SegundosAntesDeEsferaDeCura = (float)30;
+	public static float SegundosAntesDeEsferaDeCura = 30;
 
 	public static string NombreLeaderboardGameCenter = "TerapetsVIctorys";
 
@@ -670,8 +670,8 @@ public class JuegoManager : Behaviour
 		}
 		int num = DateTime.Now.Hour + DateTime.Now.DayOfYear * 24 + int.Parse(DateTime.Now.Year.ToString().Substring(2, 2)) * 365 * 24;
 		PlayerPrefs.SetString("FechaAfinidadTerapetsenHORAS", num.ToString());
-		Afinidad.VerAfinidad(prevDay, (float)num);
-		UsersManager.Player.RestarAfinidades(prevDay, (float)num);
+		Afinidad.VerAfinidad(prevDay, num);
+		UsersManager.Player.RestarAfinidades(prevDay, num);
 	}
 
 	public static void setMaxCam(float maxcam2)
@@ -809,7 +809,7 @@ public class JuegoManager : Behaviour
 		// round(30/3) = 10, so 30 is shown.
 		if (UsersManager.Player.TieneObjeto(VictoriasEsfercaCura) && JuegoManager.TotalPS_mayor * JuegoManager.MultiplicadorTiempoCurarPets > JuegoManager.SegundosAntesDeEsferaDeCura)
 		{
-			JuegoManager.TotalPS_mayor = (int)Mathf.Round(JuegoManager.SegundosAntesDeEsferaDeCura / (float)JuegoManager.MultiplicadorTiempoCurarPets);
+			JuegoManager.TotalPS_mayor = (int)Mathf.Round(JuegoManager.SegundosAntesDeEsferaDeCura / JuegoManager.MultiplicadorTiempoCurarPets);
 		}
 		GameObject.Find("Tiempo_Pet").GetComponent<TextMesh>().text = string.Empty + JuegoManager.TotalPS_mayor * JuegoManager.MultiplicadorTiempoCurarPets;
 	}
@@ -858,10 +858,10 @@ public class JuegoManager : Behaviour
 			Vector3 position = JuegoManager.camara1.transform.position;
 			position.x = Position.x; 
 			position.y = -15f;
-			position.z = (float) 0;
+			position.z = 0;
 			JuegoManager.camara1.transform.position = position;
 			JuegoManager.Move = true;
-			JuegoManager.WhereMoveCam = new Vector3(Position.x, Position.y, (float)0);
+			JuegoManager.WhereMoveCam = new Vector3(Position.x, Position.y, 0);
 			JuegoManager.Divide = division;
 		}
 	}
@@ -872,7 +872,7 @@ public class JuegoManager : Behaviour
 	/// </summary>
 	public static void MoveCameraInmediate(Vector3 Position)
 	{
-		JuegoManager.WhereMoveCam = new Vector3(Position.x, Position.y, (float)0);
+		JuegoManager.WhereMoveCam = new Vector3(Position.x, Position.y, 0);
 		JuegoManager.camara1.transform.position = JuegoManager.WhereMoveCam;
 		JuegoManager.Move = false;
 	}
@@ -913,7 +913,7 @@ public class JuegoManager : Behaviour
 		if (JuegoManager.Camdrag) {
 			if(Input.GetMouseButtonDown(0)){p = Input.mousePosition;}
 			else if(Input.GetMouseButtonUp(0)){l = Input.mousePosition;pl=p.y-l.y;}
-			JuegoManager.camara1.transform.position = Vector3.Slerp(JuegoManager.camara1.transform.position, new Vector3(JuegoManager.Zones_Position.x, camara1.transform.position.y+pl/200f, (float)0), Time.time/((float)25));
+			JuegoManager.camara1.transform.position = Vector3.Slerp(JuegoManager.camara1.transform.position, new Vector3(JuegoManager.Zones_Position.x, camara1.transform.position.y+pl/200f, 0), Time.time/25);
 			// The zone map scrolls vertically only between y 0 at the top and y -48.7 at the
 			// bottom.
 			if(JuegoManager.camara1.transform.position.y>0)JuegoManager.camara1.transform.position = new Vector3(JuegoManager.camara1.transform.position.x, 0, JuegoManager.camara1.transform.position.z);
@@ -943,7 +943,7 @@ public class JuegoManager : Behaviour
 	/// </summary>
 	public static int Teracoins2Diamantes(int Tera)
 	{
-		int num = (int)(Tera / 10000);
+		int num = Tera / 10000;
 		if (num < 1)
 		{
 			num = 1;

@@ -31,7 +31,7 @@ public class MochilaManager : MonoBehaviour {
 	/// </summary>
 	public static void CalcularNumeroObjetos(){
 		for (int i = 0; i < ObjetosGuardados.Length; i++) {
-			ObjetosGuardados[i] = new Objeto() as Objeto;
+			ObjetosGuardados[i] = new Objeto();
 		}
 		int ContObjetos = 0;
 		for (int i = 0; i < UsersManager.Player.Objetos.Length; i++) {

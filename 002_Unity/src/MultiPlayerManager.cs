@@ -392,7 +392,7 @@ public class MultiPlayerManager : MonoBehaviour
 		int CantidadMultijugador = Configuration.MultiPlayerLevels.Length;
 		// Rounds up so a partial last page still counts: for example 7 levels at 3 per page give 3
 		// pages.
-		int CantidadPaginas = (int) Mathf.Ceil((float)CantidadMultijugador/(float)CantidadPorPagina);
+		int CantidadPaginas = (int) Mathf.Ceil(CantidadMultijugador/(float)CantidadPorPagina);
 		
 		//Controlar la Flecha
 		GameObject FondoMenuMultiPlayer = GameObject.Find("FondoMenuMultiPlayer");

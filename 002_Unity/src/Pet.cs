@@ -498,7 +498,7 @@ public class Pet
 
 		Vector3 scalePSBar = texts.transform.Find("BaseVida").transform.localScale;
 		// This is float division, so TOTAL_PS 0 gives a non-finite width rather than an exception.
-		scalePSBar.x =  (float)EquipManager.misPets[idm].PS / (float)EquipManager.misPets[idm].TOTAL_PS;
+		scalePSBar.x =  EquipManager.misPets[idm].PS / (float)EquipManager.misPets[idm].TOTAL_PS;
 		texts.transform.Find("BaseVida").transform.localScale = scalePSBar;
 
 		Vector3 scaleEXPBar = texts.transform.Find("BaseExp").transform.localScale;
@@ -1986,15 +1986,15 @@ public class Pet
 				}
 				
 				// more power, better
-				attacPoints[j] += ((float)this.attacks[j].power) * 0.02f;
+				attacPoints[j] += this.attacks[j].power * 0.02f;
 				// more probability, better
-				attacPoints[j] += ((float)this.attacks[j].affect_how) * 0.03f;
+				attacPoints[j] += this.attacks[j].affect_how * 0.03f;
 				
 				// status effects when have healthy
 				if(BattleManager.usuario.getCurrentPet().stat == 0 && this.attacks[j].power == 0) {
 					// Status-only moves get 0.1 per point of status chance, but only while the
 					// user's current pet has no status.
-					attacPoints[j] += ((float)this.attacks[j].pos_stat) * 0.1f;
+					attacPoints[j] += this.attacks[j].pos_stat * 0.1f;
 				}
 				
 				// more random better
@@ -2287,7 +2287,7 @@ public class Pet
 		if(this.level < 100) {
 			int saveLevel = this.level;
 			int actualexp = this.exp;
-			int nextExpLevel = (int) getNextExpLevel();
+			int nextExpLevel = getNextExpLevel();
 			if((nextExpLevel)<=this.exp) {
 				return true;
 			} else {

@@ -52,7 +52,7 @@ public class PulsoHuevo : MonoBehaviour {
 			}
 			
 			// Upper bound is exclusive; if every weight is 0 the roll is 0 and RarezaId stays -1.
-			int ValorRar = UnityEngine.Random.Range(0, (int) ValorTotal);
+			int ValorRar = UnityEngine.Random.Range(0, ValorTotal);
 			
 			int RarezaId = -1;
 			
