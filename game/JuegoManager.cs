@@ -704,8 +704,8 @@ public class JuegoManager : Behaviour
 	/// <summary>
 	/// When the flag is already true, the existing object is found by name rather than created
 	/// again. Otherwise the prefab is loaded from Resources and instantiated, and its name is reset
-	/// to the last segment of the resource path so later lookups by that name find it. The return value is always true, and callers
-	/// store it back into their Drawed flag.
+	/// to the last segment of the resource path so later lookups by that name find it. The return
+	/// value is always true, and callers store it back into their Drawed flag.
 	/// </summary>
 	public static bool DrawAlgo(string nombre, Vector3 Position, Quaternion Rotation, bool Activo)
 	{
