@@ -1791,9 +1791,9 @@ public class Pet
 			int BonusLocal=1;
 			int critical = 1;
 			
-			int attackbonus= (int) Pet.stab (pet1, attackid);
-			int typeeffe1 = (int) Pet.effecttype (llegaatake.type, pet2.type1);
-			int typeeffe2 = (int) Pet.effecttype (llegaatake.type, pet2.type2);
+			float attackbonus= Pet.stab (pet1, attackid);
+			float typeeffe1 = Pet.effecttype (llegaatake.type, pet2.type1);
+			float typeeffe2 = Pet.effecttype (llegaatake.type, pet2.type2);
 			int y=1;
 			int restPs=0;
 			if(llegaatake.power != 0) {
@@ -1801,9 +1801,9 @@ public class Pet
 				// here, while sendAttack treats it as special.
 				if(llegaatake.type == 2 || llegaatake.type == 3 || llegaatake.type == 4 || llegaatake.type == 5 || llegaatake.type == 12
 				   || llegaatake.type == 6 || llegaatake.type == 11) { // ataque especial
-					restPs = ((((2*pet1.level/5+2) * pet1.AT_EXP * llegaatake.power / pet2.DF_EXP / 50 * EffectivenessLocal + 2) * CurrentLevelLocal * BonusLocal * critical * Rnd / 100 ) * attackbonus * typeeffe1 * typeeffe2 * y);
+					restPs = Mathf.CeilToInt((((2*pet1.level/5+2) * pet1.AT_EXP * llegaatake.power / pet2.DF_EXP / 50 * EffectivenessLocal + 2) * CurrentLevelLocal * BonusLocal * critical * Rnd / 100 ) * attackbonus * typeeffe1 * typeeffe2 * y);
 				} else { // ataque normal
-					restPs = ((((2*pet1.level/5+2) * pet1.AT * llegaatake.power / pet2.DF / 50 * EffectivenessLocal + 2) * CurrentLevelLocal * BonusLocal * critical * Rnd / 100 ) * attackbonus * typeeffe1 * typeeffe2 * y);
+					restPs = Mathf.CeilToInt((((2*pet1.level/5+2) * pet1.AT * llegaatake.power / pet2.DF / 50 * EffectivenessLocal + 2) * CurrentLevelLocal * BonusLocal * critical * Rnd / 100 ) * attackbonus * typeeffe1 * typeeffe2 * y);
 				}
 				
 			} else {
@@ -1948,7 +1948,7 @@ public class Pet
 	
 	public int getRandomAttack() {
 		int cuantosataques = 0;
-		int randumAttack = UnityEngine.Random.Range(0, (this.ContarAttacks() - 1));
+		int randumAttack = UnityEngine.Random.Range(0, this.ContarAttacks());
 		return randumAttack;
 	}
 	
@@ -2645,7 +2645,7 @@ public class Pet
 					prehsitoryBonus = prehsitoryBonus.Replace("#QUE#", "AT");
 					prehsitoryBonus = prehsitoryBonus.Replace("#CUANTO#", this.AT+"");
 					strPlanejordiBonus = "AT_Plus";
-					cuanto = (int) Mathf.Round(AT*C/100);
+					cuanto = (int) Mathf.Round(TOTAL_AT*C/100);
 					this.AT = this.AT + (int) Mathf.Round(TOTAL_AT*C/100);
 				} else if(A == 2) {
 					prehsitoryBonus = IdiomaManager.GetText("HaReducido");
@@ -2694,7 +2694,7 @@ public class Pet
 					prehsitoryBonus = prehsitoryBonus.Replace("#CUANTO#", this.AT_EXP+"");
 					strPlanejordiBonus = "ATSP_Plus";
 					cuanto = (int) Mathf.Round(TOTAL_AT_EXP*C/100);
-					this.AT_EXP = this.TOTAL_AT_EXP + (int) Mathf.Round(AT_EXP*C/100);
+					this.AT_EXP = this.AT_EXP + (int) Mathf.Round(TOTAL_AT_EXP*C/100);
 				} else if(A == 2) {
 					prehsitoryBonus = IdiomaManager.GetText("HaReducido");
 					prehsitoryBonus = prehsitoryBonus.Replace("#QUE#", "AT.ESP.");
@@ -2710,7 +2710,7 @@ public class Pet
 					prehsitoryBonus = prehsitoryBonus.Replace("#CUANTO#", this.DF_EXP+"");
 					strPlanejordiBonus = "DFSP_Plus";
 					cuanto = (int) Mathf.Round(TOTAL_DF_EXP*C/100);
-					this.DF_EXP = this.TOTAL_DF_EXP + (int) Mathf.Round(DF_EXP*C/100);
+					this.DF_EXP = this.DF_EXP + (int) Mathf.Round(TOTAL_DF_EXP*C/100);
 				} else if(A == 2) {
 					prehsitoryBonus = IdiomaManager.GetText("HaReducido");
 					prehsitoryBonus = prehsitoryBonus.Replace("#QUE#", "DF.ESP.");

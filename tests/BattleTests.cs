@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -11,10 +13,10 @@ public class BattleTests
         return pantalla.Substring(i, pantalla.IndexOf('\n', i) - i);
     }
 
-    /// <summary>Taps the first attack button, then runs the turn until the next choice or the battle's end.</summary>
-    static void Atacar()
+    /// <summary>Taps an attack button (the first when not given), then runs the turn until the next choice or the battle's end.</summary>
+    static void Atacar(int boton = 1)
     {
-        Juego.Tocar("viewbattlescene.boton1", "BotonesBatalla", null, 0);
+        Juego.Tocar("viewbattlescene.boton" + boton, "BotonesBatalla", null, 0);
         for (int i = 0; i < 400 && JuegoManager.Pantalla == "Batalla"; i++)
         {
             Engine.RunFrame();
@@ -145,6 +147,48 @@ public class BattleTests
             Atacar();
             Assert.Equal(14, UsersManager.Player.Pets[0].attacks[0].pp);
             Assert.Equal("luchando", BattleManager.estado);
+        });
+    }
+
+    [Fact]
+    public void RaisesOfAPetsOwnStatsAddUpAndShowWhatTheyAdd()
+    {
+        Sandbox.Run(static () =>
+        {
+            // The first pet, AT 100, AT.ESP. and DF.ESP. 40, knowing Warming (AT +15%), Global Warming (AT.ESP. +10%)
+            // and Spontaneous Combustion (DF.ESP. +20%); each used twice.
+            PlayerPrefs.SetString("LenguageType", "en");
+            PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0##1#1,3,57,16,16,100,8,8,40,40,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,18:25:1,24:15:1,25:15:1,0:0:0,0:0:0");
+            PlayerPrefs.SetInt("TutorialLeido", 1);
+            Aventura.Guardada(1, 5, 3);
+            Juego.Arrancar();
+            Engine.RunFrames(5);
+            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
+            EncuentroSalvaje();
+            Pet mio = UsersManager.Player.Pets[0];
+            UnityEngine.Random.seed = 1;
+            for (int boton = 1; boton <= 3; boton++)
+            {
+                Atacar(boton);
+                Atacar(boton);
+            }
+            Assert.Equal(new[] { 130, 48, 56 }, new[] { mio.AT, mio.AT_EXP, mio.DF_EXP });
+            Assert.Equal(2, Juego.Pantalla.Split('\n').Count(l => l == "[AlertSkills(Clone)/Texto] " + IdiomaManager.GetText("AT") + " +15"));
+        });
+    }
+
+    [Fact]
+    public void AWildPetDrawsEveryOneOfItsAttacks()
+    {
+        Sandbox.Run(static () =>
+        {
+            BatallaSalvaje();
+            Pet salvaje = BattleManager.Player2.getCurrentPet();
+            salvaje.SetLevelAndExp(30);
+            salvaje.setAttacksPetLevel(30);
+            var sacados = new SortedSet<int>();
+            for (int i = 0; i < 200; i++) sacados.Add(salvaje.getRandAttack());
+            Assert.Equal(Enumerable.Range(0, salvaje.ContarAttacks()), sacados);
         });
     }
 
