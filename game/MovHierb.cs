@@ -96,8 +96,6 @@ public class MovHierb : MonoBehaviour {
 			TextC = 0;
 		}
 		contador = Velocidad;
-		// Clears any pending removal request made with Quitar while the grass is animating.
-		Qanim = 0;
 	}
 	//Comando para señalar que deben de explotar las hierbas
 	public static void Parar () {

@@ -315,11 +315,11 @@ public class Zona : Behaviour {
 		
 		int acum=0;
 		int ac=0;
-		// The "hh" format gives the hour on a 12-hour clock (01 to 12), so Hour_Min and Hour_Max
-		// are compared against that range, not 0 to 23.
-		int hour = int.Parse(DateTime.Now.ToString("hh"));
+		// The hour on a 24-hour clock, as the tables write Hour_Min and Hour_Max; a pair such as
+		// 18,06 runs past midnight.
+		int hour = int.Parse(DateTime.Now.ToString("HH"));
 		for(int i=0;i<this.Pets.Length;i++){ // Seleccionar las mascotas a las que puedo acceder
-			if(Pets[i].id != 0 && hour >= Pets[i].Hour_Min && hour <= Pets[i].Hour_Max ){
+			if(Pets[i].id != 0 && (Pets[i].Hour_Min <= Pets[i].Hour_Max ? hour >= Pets[i].Hour_Min && hour <= Pets[i].Hour_Max : hour >= Pets[i].Hour_Min || hour <= Pets[i].Hour_Max)){
 				if(Pets[i].Id_Map == 0 || Pets[i].Id_Map == Id_Map){
 					if(tipozona=="explore"){
 						if(!Pets[i].OnlyFight){

@@ -91,6 +91,37 @@ public class ZonesTests
     }
 
     [Fact]
+    public void SteppingBackOntoTheSameGrassWithoutAnEncounterTakesTheGrassAway()
+    {
+        Sandbox.Run(static () =>
+        {
+            Aventura.Guardada(1, 6, 3);
+            Aventura.Entrar();
+            Aventura.Mover(-1, 0, 0);
+            Assert.Equal("ZonaAventura", JuegoManager.Pantalla);
+            GameObject hierba = GameObject.Find("Herb");
+            Assert.Equal(new Vector3(381, 1.5f, 15), hierba.transform.position);
+            Aventura.Mover(1, 0);
+            Aventura.Mover(-1, 0);
+            Engine.RunFrames(10);
+            Assert.Equal(new Vector3(397, 0, 0), hierba.transform.position);
+        });
+    }
+
+    [Fact]
+    public void AZonesMorningAndNightPetsComeOutAtTheirHours()
+    {
+        Sandbox.Run(static () =>
+        {
+            Juego.Arrancar();
+            int hora = System.DateTime.Now.Hour;
+            int[] mascotas = ZonesManager.getZonaWithID(4).getPetsZone().Select(p => p.Pet.id_pet).ToArray();
+            // In zone 4, species 182 comes out from 00 to 12 and species 44 from 22 to 06.
+            Assert.Equal(new[] { hora <= 12, hora >= 22 || hora <= 6 }, new[] { mascotas.Contains(182), mascotas.Contains(44) });
+        });
+    }
+
+    [Fact]
     public void SteppingOnWildPetGrassStartsABattleWithAPetOfTheZone()
     {
         Sandbox.Run(static () =>
