@@ -104,6 +104,7 @@ public class EquipManager : MonoBehaviour {
 					inviertePosicion(tempvec1,tempobj1,tempobj2);
 				}
 				estado=false;
+			}
 				
 				
 				//controles touch
@@ -171,7 +172,6 @@ public class EquipManager : MonoBehaviour {
 						}
 					}
 				}
-			}
 			
 			if(Grabar==true){
 				
