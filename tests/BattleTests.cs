@@ -119,8 +119,15 @@ public class BattleTests
     /// Adventure, then a step west meets a wild pet.</summary>
     static void BatallaConOcarina()
     {
+        BatallaGuardada("0,32,0,0,0,0#1:1#1#1,3,57,16,16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,69:25:1,70:25:3,0:0:0,0:0:0,0:0:0");
+    }
+
+    /// <summary>That saved player (MascotasTerapets), at 5,3 of the first map: the menu's Adventure, then a step
+    /// west meets a wild pet.</summary>
+    static void BatallaGuardada(string jugador)
+    {
         PlayerPrefs.SetString("LenguageType", "en");
-        PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0#1:1#1#1,3,57,16,16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,69:25:1,70:25:3,0:0:0,0:0:0,0:0:0");
+        PlayerPrefs.SetString("MascotasTerapets", jugador);
         PlayerPrefs.SetInt("TutorialLeido", 1);
         Aventura.Guardada(1, 5, 3);
         Juego.Arrancar();
@@ -135,14 +142,7 @@ public class BattleTests
         Sandbox.Run(static () =>
         {
             // The first pet, knowing Megathunder (attack 61, which item 383 teaches) in its first slot.
-            PlayerPrefs.SetString("LenguageType", "en");
-            PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0##1#1,3,57,16,16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,61:15:1,70:25:3,0:0:0,0:0:0,0:0:0");
-            PlayerPrefs.SetInt("TutorialLeido", 1);
-            Aventura.Guardada(1, 5, 3);
-            Juego.Arrancar();
-            Engine.RunFrames(5);
-            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
-            EncuentroSalvaje();
+            BatallaGuardada("0,32,0,0,0,0##1#1,3,57,16,16,8,8,8,8,8,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,61:15:1,70:25:3,0:0:0,0:0:0,0:0:0");
             UnityEngine.Random.seed = 1;
             Atacar();
             Assert.Equal(14, UsersManager.Player.Pets[0].attacks[0].pp);
@@ -157,14 +157,7 @@ public class BattleTests
         {
             // The first pet, AT 100, AT.ESP. and DF.ESP. 40, knowing Warming (AT +15%), Global Warming (AT.ESP. +10%)
             // and Spontaneous Combustion (DF.ESP. +20%); each used twice.
-            PlayerPrefs.SetString("LenguageType", "en");
-            PlayerPrefs.SetString("MascotasTerapets", "0,32,0,0,0,0##1#1,3,57,16,16,100,8,8,40,40,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,18:25:1,24:15:1,25:15:1,0:0:0,0:0:0");
-            PlayerPrefs.SetInt("TutorialLeido", 1);
-            Aventura.Guardada(1, 5, 3);
-            Juego.Arrancar();
-            Engine.RunFrames(5);
-            Juego.Tocar("FondoMenuV2/ModosJuego/JugarAventura", "BotonesMenu");
-            EncuentroSalvaje();
+            BatallaGuardada("0,32,0,0,0,0##1#1,3,57,16,16,100,8,8,40,40,17,28,13,30,8,9,0,0,0,0,0,0,0,0,0,2,-1,0,18:25:1,24:15:1,25:15:1,0:0:0,0:0:0");
             Pet mio = UsersManager.Player.Pets[0];
             UnityEngine.Random.seed = 1;
             for (int boton = 1; boton <= 3; boton++)
